@@ -1,0 +1,79 @@
+using System;
+
+using Android.Runtime;
+
+namespace Android.Gms.Nearby.Messages
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']"
+	[Register ("com/google/android/gms/nearby/messages/Messages", "", "Android.Gms.Nearby.Messages.IMessagesInvoker")]
+	public partial interface IMessages : IJavaObject {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='getPermissionStatus' and count(parameter)=1 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient']]"
+		[Register ("getPermissionStatus", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;", "GetGetPermissionStatus_Lcom_google_android_gms_common_api_GoogleApiClient_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult GetPermissionStatus (Android.Gms.Common.Apis.GoogleApiClient client);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='handleIntent' and count(parameter)=2 and parameter[1][@type='android.content.Intent'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener']]"
+		[Register ("handleIntent", "(Landroid/content/Intent;Lcom/google/android/gms/nearby/messages/MessageListener;)V", "GetHandleIntent_Landroid_content_Intent_Lcom_google_android_gms_nearby_messages_MessageListener_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		void HandleIntent (Android.Content.Intent intent, Android.Gms.Nearby.Messages.MessageListener messageListener);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='publish' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.Message']]"
+		[Register ("publish", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/Message;)Lcom/google/android/gms/common/api/PendingResult;", "GetPublish_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_Message_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Publish (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.Message message);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='publish' and count(parameter)=3 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.Message'] and parameter[3][@type='com.google.android.gms.nearby.messages.PublishOptions']]"
+		[Register ("publish", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/Message;Lcom/google/android/gms/nearby/messages/PublishOptions;)Lcom/google/android/gms/common/api/PendingResult;", "GetPublish_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_Message_Lcom_google_android_gms_nearby_messages_PublishOptions_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Publish (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.Message message, Android.Gms.Nearby.Messages.PublishOptions options);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='publish' and count(parameter)=3 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.Message'] and parameter[3][@type='com.google.android.gms.nearby.messages.Strategy']]"
+		[Register ("publish", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/Message;Lcom/google/android/gms/nearby/messages/Strategy;)Lcom/google/android/gms/common/api/PendingResult;", "GetPublish_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_Message_Lcom_google_android_gms_nearby_messages_Strategy_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		[global::System.Obsolete ("deprecated")]
+		Android.Gms.Common.Apis.PendingResult Publish (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.Message message, Android.Gms.Nearby.Messages.Strategy strategy);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='registerStatusCallback' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.StatusCallback']]"
+		[Register ("registerStatusCallback", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/StatusCallback;)Lcom/google/android/gms/common/api/PendingResult;", "GetRegisterStatusCallback_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_StatusCallback_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult RegisterStatusCallback (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.StatusCallback statusCallback);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='android.app.PendingIntent']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Landroid/app/PendingIntent;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Landroid_app_PendingIntent_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.App.PendingIntent pendingIntent);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=3 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='android.app.PendingIntent'] and parameter[3][@type='com.google.android.gms.nearby.messages.SubscribeOptions']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Landroid/app/PendingIntent;Lcom/google/android/gms/nearby/messages/SubscribeOptions;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Landroid_app_PendingIntent_Lcom_google_android_gms_nearby_messages_SubscribeOptions_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.App.PendingIntent pendingIntent, Android.Gms.Nearby.Messages.SubscribeOptions options);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/MessageListener;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_MessageListener_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.MessageListener listener);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=3 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener'] and parameter[3][@type='com.google.android.gms.nearby.messages.Strategy']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/MessageListener;Lcom/google/android/gms/nearby/messages/Strategy;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_MessageListener_Lcom_google_android_gms_nearby_messages_Strategy_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		[global::System.Obsolete ("deprecated")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.MessageListener listener, Android.Gms.Nearby.Messages.Strategy strategy);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=4 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener'] and parameter[3][@type='com.google.android.gms.nearby.messages.Strategy'] and parameter[4][@type='com.google.android.gms.nearby.messages.MessageFilter']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/MessageListener;Lcom/google/android/gms/nearby/messages/Strategy;Lcom/google/android/gms/nearby/messages/MessageFilter;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_MessageListener_Lcom_google_android_gms_nearby_messages_Strategy_Lcom_google_android_gms_nearby_messages_MessageFilter_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		[global::System.Obsolete ("deprecated")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.MessageListener listener, Android.Gms.Nearby.Messages.Strategy strategy, Android.Gms.Nearby.Messages.MessageFilter filter);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='subscribe' and count(parameter)=3 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener'] and parameter[3][@type='com.google.android.gms.nearby.messages.SubscribeOptions']]"
+		[Register ("subscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/MessageListener;Lcom/google/android/gms/nearby/messages/SubscribeOptions;)Lcom/google/android/gms/common/api/PendingResult;", "GetSubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_MessageListener_Lcom_google_android_gms_nearby_messages_SubscribeOptions_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Subscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.MessageListener listener, Android.Gms.Nearby.Messages.SubscribeOptions options);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='unpublish' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.Message']]"
+		[Register ("unpublish", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/Message;)Lcom/google/android/gms/common/api/PendingResult;", "GetUnpublish_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_Message_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Unpublish (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.Message message);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='unregisterStatusCallback' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.StatusCallback']]"
+		[Register ("unregisterStatusCallback", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/StatusCallback;)Lcom/google/android/gms/common/api/PendingResult;", "GetUnregisterStatusCallback_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_StatusCallback_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult UnregisterStatusCallback (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.StatusCallback statusCallback);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='unsubscribe' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='android.app.PendingIntent']]"
+		[Register ("unsubscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Landroid/app/PendingIntent;)Lcom/google/android/gms/common/api/PendingResult;", "GetUnsubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Landroid_app_PendingIntent_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Unsubscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.App.PendingIntent pendingIntent);
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.nearby.messages']/interface[@name='Messages']/method[@name='unsubscribe' and count(parameter)=2 and parameter[1][@type='com.google.android.gms.common.api.GoogleApiClient'] and parameter[2][@type='com.google.android.gms.nearby.messages.MessageListener']]"
+		[Register ("unsubscribe", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/nearby/messages/MessageListener;)Lcom/google/android/gms/common/api/PendingResult;", "GetUnsubscribe_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_nearby_messages_MessageListener_Handler:Android.Gms.Nearby.Messages.IMessagesInvoker, Xamarin.GooglePlayServices.Nearby")]
+		Android.Gms.Common.Apis.PendingResult Unsubscribe (Android.Gms.Common.Apis.GoogleApiClient client, Android.Gms.Nearby.Messages.MessageListener listener);
+		
+	}
+}

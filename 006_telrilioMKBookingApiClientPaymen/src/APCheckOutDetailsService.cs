@@ -1,0 +1,18 @@
+namespace telrilio.MK.Booking.Api.Client.Payments.CyberSource1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SlSvcUtil", "5.0.61118.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:schemas-cybersource-com:transaction-data-1.39")]
+    public partial class APCheckOutDetailsService {
+        private string runField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string run {
+            get {
+                return this.runField;
+            }
+            set {
+                this.runField = value;
+            }
+        }
+    }
+}

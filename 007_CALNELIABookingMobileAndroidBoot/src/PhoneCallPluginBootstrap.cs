@@ -1,0 +1,13 @@
+namespace CALNELIA.Booking.Mobile.Android.Bootstrap
+{
+    using Cirrious.CrossCore.Plugins;
+    using Cirrious.MvvmCross.Plugins.PhoneCall;
+
+    public class PhoneCallPluginBootstrap
+        : MvxPluginBootstrapAction<PluginLoader>
+    {
+        public PhoneCallPluginBootstrap()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace CALNELIA.Booking.Mobile.Android.Bootstrap
+{
+    using Cirrious.CrossCore.Plugins;
+    using Cirrious.MvvmCross.Plugins.Visibility;
+
+    public class VisibilityPluginBootstrap
+        : MvxPluginBootstrapAction<PluginLoader>
+    {
+        public VisibilityPluginBootstrap()
+        {
+        }
+    }
+}
