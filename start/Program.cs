@@ -16,8 +16,21 @@ namespace Start
                     foreach (var plugin in Host.RunBootstraps())
                         Console.WriteLine("loaded plugin: " + plugin.Namespace);
                     return 0;
+                case "tokenize":
+                    var settings = Payments.LoadSettings();
+                    using (Payments.StartLocalCyberSource(settings))
+                    {
+                        var response = Payments.Tokenize(settings, args.Skip(1).ToArray());
+                        Console.WriteLine($"decision: {response.Decision} reason: {response.ReasonCode} subscription: {response.SubscriptionId} message: {response.ResponseMessage}");
+                    }
+                    return 0;
+                case "cybersource-xml":
+                    Console.WriteLine(Payments.XmlRoundTrip(args.Skip(1).ToArray(), out var copy));
+                    foreach (var property in copy.GetType().GetProperties().Where(p => p.GetValue(copy) != null))
+                        Console.WriteLine($"read back {property.Name} = {property.GetValue(copy)}");
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...]");
                     return 2;
             }
         }

@@ -15,6 +15,7 @@ using telrilio.MK.Common.Resources;
 using MK.Common.Exceptions;
 using FraudPrevention.Tokenize;
 using telrilio.MK.Booking.Api.Contract.Resources;
+using telrilio.MK.Booking.Api.Client.Payments.CyberSource1;
 using telrilio.MK.Common.Configuration.Impl;
 using telrilio.MK.Common.Entity;
 
