@@ -14,14 +14,8 @@ namespace telrilio.MK.Booking.Api.Client
     {
         protected BaseServiceClient(string baseUrl, string sessionId, ClientPaymentSettings paymentSettings, IPackageInfo packageInfo, IConnectivityService connectivityService, ILogger logger)
         {
-            BaseUrl = baseUrl;
-            SessionId = sessionId;
             ClientPaymentSettings = paymentSettings;
         }
-
-        protected string BaseUrl { get; private set; }
-
-        protected string SessionId { get; private set; }
 
         protected ClientPaymentSettings ClientPaymentSettings { get; private set; }
     }
