@@ -29,8 +29,12 @@ namespace Start
                     foreach (var property in copy.GetType().GetProperties().Where(p => p.GetValue(copy) != null))
                         Console.WriteLine($"read back {property.Name} = {property.GetValue(copy)}");
                     return 0;
+                case "ads":
+                    foreach (var callback in Ads.Play(args.Length > 1 ? int.Parse(args[1]) : 0, args.Length > 2 ? args[2] : null))
+                        Console.WriteLine("listener got: " + callback);
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...]");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message]");
                     return 2;
             }
         }
