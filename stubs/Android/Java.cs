@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang {
 

@@ -108,9 +108,10 @@ namespace Android.Runtime {
 
 		static Jvm ()
 		{
-			var obj = Define ("java/lang/Object", null).Method ("<init>", "()V", (s, a) => null);
+			Define ("java/lang/Object", null).Method ("<init>", "()V", (s, a) => null);
 			Define ("java/lang/String");
 			Define ("java/lang/Class");
+			FrameworkClasses.Define ();
 			foreach (var t in typeof (Jvm).Assembly.GetTypes ().Where (t => t.GetCustomAttribute<JavaClassesAttribute> () != null))
 				t.GetMethod ("Define", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 		}
@@ -162,7 +163,7 @@ namespace Android.Runtime {
 						continue;
 					var declaring = m.DeclaringType;
 					var connector = r.Connector.Split (new [] { ':' }, 2);
-					var handlerType = connector.Length > 1 ? Type.GetType (connector [1], true) : declaring;
+					var handlerType = connector.Length > 1 ? Type.GetType (connector [1].Replace ('/', '+'), true) : declaring;
 					var handler = handlerType.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 					var signature = r.Signature;
 					cls.Method (r.Name, signature, (self, args) => CallManaged ((Delegate) handler.Invoke (null, null), signature, self, args));

@@ -132,7 +132,7 @@ namespace Google.Android.M4b.Maps {
 
 		static IntPtr id_isPanningGesturesEnabled;
 		static IntPtr id_setPanningGesturesEnabled_Z;
-		public virtual bool PanningGesturesEnabled {
+		public virtual unsafe bool PanningGesturesEnabled {
 			[Register ("isPanningGesturesEnabled", "()Z", "GetIsPanningGesturesEnabledHandler")]
 			get {
 				if (id_isPanningGesturesEnabled == IntPtr.Zero)
@@ -141,6 +141,17 @@ namespace Google.Android.M4b.Maps {
 					return JNIEnv.CallBooleanMethod (Handle, id_isPanningGesturesEnabled);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPanningGesturesEnabled", "()Z"));
+			}
+			[Register ("setPanningGesturesEnabled", "(Z)V", "GetSetPanningGesturesEnabled_ZHandler")]
+			set {
+				if (id_setPanningGesturesEnabled_Z == IntPtr.Zero)
+					id_setPanningGesturesEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPanningGesturesEnabled", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPanningGesturesEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPanningGesturesEnabled", "(Z)V"), __args);
 			}
 		}
 
@@ -207,7 +218,7 @@ namespace Google.Android.M4b.Maps {
 
 		static IntPtr id_isStreetNamesEnabled;
 		static IntPtr id_setStreetNamesEnabled_Z;
-		public virtual bool StreetNamesEnabled {
+		public virtual unsafe bool StreetNamesEnabled {
 			[Register ("isStreetNamesEnabled", "()Z", "GetIsStreetNamesEnabledHandler")]
 			get {
 				if (id_isStreetNamesEnabled == IntPtr.Zero)
@@ -216,6 +227,17 @@ namespace Google.Android.M4b.Maps {
 					return JNIEnv.CallBooleanMethod (Handle, id_isStreetNamesEnabled);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isStreetNamesEnabled", "()Z"));
+			}
+			[Register ("setStreetNamesEnabled", "(Z)V", "GetSetStreetNamesEnabled_ZHandler")]
+			set {
+				if (id_setStreetNamesEnabled_Z == IntPtr.Zero)
+					id_setStreetNamesEnabled_Z = JNIEnv.GetMethodID (class_ref, "setStreetNamesEnabled", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStreetNamesEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStreetNamesEnabled", "(Z)V"), __args);
 			}
 		}
 
@@ -253,7 +275,7 @@ namespace Google.Android.M4b.Maps {
 
 		static IntPtr id_isUserNavigationEnabled;
 		static IntPtr id_setUserNavigationEnabled_Z;
-		public virtual bool UserNavigationEnabled {
+		public virtual unsafe bool UserNavigationEnabled {
 			[Register ("isUserNavigationEnabled", "()Z", "GetIsUserNavigationEnabledHandler")]
 			get {
 				if (id_isUserNavigationEnabled == IntPtr.Zero)
@@ -262,6 +284,17 @@ namespace Google.Android.M4b.Maps {
 					return JNIEnv.CallBooleanMethod (Handle, id_isUserNavigationEnabled);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUserNavigationEnabled", "()Z"));
+			}
+			[Register ("setUserNavigationEnabled", "(Z)V", "GetSetUserNavigationEnabled_ZHandler")]
+			set {
+				if (id_setUserNavigationEnabled_Z == IntPtr.Zero)
+					id_setUserNavigationEnabled_Z = JNIEnv.GetMethodID (class_ref, "setUserNavigationEnabled", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserNavigationEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserNavigationEnabled", "(Z)V"), __args);
 			}
 		}
 
@@ -299,7 +332,7 @@ namespace Google.Android.M4b.Maps {
 
 		static IntPtr id_isZoomGesturesEnabled;
 		static IntPtr id_setZoomGesturesEnabled_Z;
-		public virtual bool ZoomGesturesEnabled {
+		public virtual unsafe bool ZoomGesturesEnabled {
 			[Register ("isZoomGesturesEnabled", "()Z", "GetIsZoomGesturesEnabledHandler")]
 			get {
 				if (id_isZoomGesturesEnabled == IntPtr.Zero)
@@ -308,6 +341,17 @@ namespace Google.Android.M4b.Maps {
 					return JNIEnv.CallBooleanMethod (Handle, id_isZoomGesturesEnabled);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isZoomGesturesEnabled", "()Z"));
+			}
+			[Register ("setZoomGesturesEnabled", "(Z)V", "GetSetZoomGesturesEnabled_ZHandler")]
+			set {
+				if (id_setZoomGesturesEnabled_Z == IntPtr.Zero)
+					id_setZoomGesturesEnabled_Z = JNIEnv.GetMethodID (class_ref, "setZoomGesturesEnabled", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setZoomGesturesEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomGesturesEnabled", "(Z)V"), __args);
 			}
 		}
 
@@ -552,6 +596,14 @@ namespace Google.Android.M4b.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaCameraChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_;
+			public unsafe void OnStreetViewPanoramaCameraChange (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaCamera p0)
+			{
+				if (id_onStreetViewPanoramaCameraChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_ == IntPtr.Zero)
+					id_onStreetViewPanoramaCameraChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaCameraChange", "(Lcom/google/android/m4b/maps/model/StreetViewPanoramaCamera;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaCameraChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaCamera_, __args);
+			}
 		}
 		
 
@@ -719,6 +771,14 @@ namespace Google.Android.M4b.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaLocation_;
+			public unsafe void OnStreetViewPanoramaChange (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaLocation p0)
+			{
+				if (id_onStreetViewPanoramaChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaLocation_ == IntPtr.Zero)
+					id_onStreetViewPanoramaChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaLocation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaChange", "(Lcom/google/android/m4b/maps/model/StreetViewPanoramaLocation;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaChange_Lcom_google_android_m4b_maps_model_StreetViewPanoramaLocation_, __args);
+			}
 		}
 		
 
@@ -866,6 +926,14 @@ namespace Google.Android.M4b.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaClick_Lcom_google_android_m4b_maps_model_StreetViewPanoramaOrientation_;
+			public unsafe void OnStreetViewPanoramaClick (global::Google.Android.M4b.Maps.Model.StreetViewPanoramaOrientation p0)
+			{
+				if (id_onStreetViewPanoramaClick_Lcom_google_android_m4b_maps_model_StreetViewPanoramaOrientation_ == IntPtr.Zero)
+					id_onStreetViewPanoramaClick_Lcom_google_android_m4b_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaClick", "(Lcom/google/android/m4b/maps/model/StreetViewPanoramaOrientation;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaClick_Lcom_google_android_m4b_maps_model_StreetViewPanoramaOrientation_, __args);
+			}
 		}
 		
 

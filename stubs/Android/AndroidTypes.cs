@@ -1,0 +1,98 @@
+// Stand-in for Android framework and java.lang types (not the real ones): the managed host types that the
+// bindings name, with the members they call, backed by Java classes of the in-memory VM.
+using System;
+using Android.Runtime;
+
+namespace Android.Runtime {
+	/// <summary>The framework's classes, on the class path before the SDKs' (see Jvm's static constructor).</summary>
+	static class FrameworkClasses {
+		internal static void Define ()
+		{
+			Jvm.Define ("java/lang/Boolean");
+			Jvm.Define ("java/lang/Integer");
+			Jvm.Define ("android/app/Fragment").Method ("<init>", "()V", (self, a) => null);
+			Jvm.Define ("android/view/View");
+			Jvm.Define ("android/view/ViewGroup", "android/view/View");
+			Jvm.Define ("android/widget/FrameLayout", "android/view/ViewGroup");
+			Jvm.Define ("android/graphics/Point")
+				.Field ("x", "I").Field ("y", "I")
+				.Method ("<init>", "(II)V", (self, a) => { self ["x"] = a [0]; self ["y"] = a [1]; return null; });
+		}
+	}
+}
+
+namespace Java.Lang {
+	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
+	public sealed class Boolean : Object {
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public bool BooleanValue () => (bool) Jvm.Deref (Handle).Value;
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
+	public sealed class Integer : Object {
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public int IntValue () => (int) Jvm.Deref (Handle).Value;
+	}
+}
+
+namespace Java.Interop {
+	/// <summary>Keeps one listener implementor per event: made and set on the first handler, unset when the last goes.</summary>
+	public static class EventHelper {
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			var impl = implementor?.Target as TImplementor;
+			if (impl == null) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			var impl = implementor?.Target as TImplementor;
+			if (impl == null)
+				return;
+			remove (impl);
+			if (!empty (impl))
+				return;
+			unsetListener (impl);
+			impl.Dispose ();
+			implementor = null;
+		}
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/Fragment", DoNotGenerateAcw=true)]
+	public class Fragment : Java.Lang.Object {
+		public Fragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw=true)]
+	public class FrameLayout : Java.Lang.Object {
+		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
+	public class Point : Java.Lang.Object {
+		public Point (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Point (int x, int y) : base (Jvm.NewRef (Jvm.New ("android/graphics/Point", "(II)V", x, y)), JniHandleOwnership.TransferLocalRef) {}
+		public int X => (int) Jvm.Deref (Handle) ["x"];
+		public int Y => (int) Jvm.Deref (Handle) ["y"];
+	}
+}
+
+namespace Android.Locations {
+	[Register ("android/location/Location", DoNotGenerateAcw=true)]
+	public class Location : Java.Lang.Object {
+		public Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
