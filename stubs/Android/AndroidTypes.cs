@@ -96,3 +96,24 @@ namespace Android.Locations {
 		public Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
+
+namespace Android.OS {
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject {}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject {}
+
+	[Flags]
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
+	public sealed class Parcel : Java.Lang.Object {
+		public Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Gms.Common.Internal.SafeParcel {
+	[Register ("com/google/android/gms/common/internal/safeparcel/SafeParcelable", "", "Android.Gms.Common.Internal.SafeParcel.ISafeParcelableInvoker")]
+	public interface ISafeParcelable : Android.OS.IParcelable {}
+}
