@@ -38,8 +38,12 @@ namespace Start
                     foreach (var line in StreetView.Run(n[0], n[1], (float)n[2], (float)n[3], (float)n[4], (int)n[5], (int)n[6]))
                         Console.WriteLine(line);
                     return 0;
+                case "collect":
+                    foreach (var line in Collector.Collect(args[1], args[2], args[3], args.Length > 4 && args[4] == "stop"))
+                        Console.WriteLine("listener got: " + line);
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y>");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y>");
                     return 2;
             }
         }

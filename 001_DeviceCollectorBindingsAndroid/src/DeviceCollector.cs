@@ -7,7 +7,7 @@ namespace DeviceCollectorBindingsAndroid {
 	/// already exists in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/devicecollector/DeviceCollector", DoNotGenerateAcw=true)]
-	public sealed class DeviceCollector : global::Java.Lang.Object {
+	public sealed partial class DeviceCollector : global::Java.Lang.Object {
 		[Register ("VERSION")]
 		public const string Version = (string) "2.6";
 

@@ -8,6 +8,16 @@ namespace Android.Runtime {
 	static class FrameworkClasses {
 		internal static void Define ()
 		{
+			Jvm.Define ("java/lang/Enum").Field ("name", "Ljava/lang/String;")
+				.Method ("<init>", "(Ljava/lang/String;)V", (self, a) => { self ["name"] = a [0]; return null; })
+				.Method ("name", "()Ljava/lang/String;", (self, a) => self ["name"])
+				.Method ("toString", "()Ljava/lang/String;", (self, a) => self ["name"]);
+			Jvm.Define ("java/lang/Throwable").Field ("message", "Ljava/lang/String;")
+				.Method ("<init>", "(Ljava/lang/String;)V", (self, a) => { self ["message"] = a [0]; return null; })
+				.Method ("getMessage", "()Ljava/lang/String;", (self, a) => self ["message"]);
+			Jvm.Define ("java/lang/Exception", "java/lang/Throwable");
+			Jvm.Define ("android/content/Context");
+			Jvm.Define ("android/app/Activity", "android/content/Context").Method ("<init>", "()V", (self, a) => null);
 			Jvm.Define ("java/lang/Boolean");
 			Jvm.Define ("java/lang/Integer");
 			Jvm.Define ("android/app/Fragment").Method ("<init>", "()V", (self, a) => null);
@@ -67,6 +77,16 @@ namespace Java.Interop {
 }
 
 namespace Android.App {
+	/// <summary>The app's activity, which the host would start.</summary>
+	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
+	public class Activity : Java.Lang.Object {
+		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Activity () : base (JNIEnv.StartCreateInstance ("android/app/Activity", "()V"), JniHandleOwnership.TransferLocalRef)
+		{
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+		}
+	}
+
 	[Register ("android/app/Fragment", DoNotGenerateAcw=true)]
 	public class Fragment : Java.Lang.Object {
 		public Fragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

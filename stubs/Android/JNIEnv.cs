@@ -208,6 +208,11 @@ namespace Android.Runtime {
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			var a = (Array) ((Array) Jvm.Deref (array_ptr)?.Value)?.Clone ();
+			if (a is JvmObject[] objects) {
+				a = Array.CreateInstance (element_type, objects.Length);
+				for (int i = 0; i < objects.Length; i++)
+					a.SetValue (Java.Lang.Object.GetObject (Jvm.NewRef (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
+			}
 			if (transfer != JniHandleOwnership.DoNotTransfer)
 				Jvm.DeleteRef (array_ptr);
 			return a;

@@ -74,20 +74,47 @@ namespace Java.Lang {
 					JNIEnv.DeleteLocalRef (handle);
 				return peer;
 			}
-			var type = TypeManager.GetJavaToManagedType (obj.Class, typeof (T));
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			return (T) GetObject (handle, transfer, typeof (T));
 		}
 
-		public override string ToString () => Handle == IntPtr.Zero ? base.ToString () : (Jvm.Deref (Handle).Value ?? Jvm.Deref (Handle).Class.Name).ToString ();
+		internal static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type target)
+		{
+			var type = TypeManager.GetJavaToManagedType (Jvm.Deref (handle).Class, target);
+			return (IJavaObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+		}
+
+		/// <summary>The Java object's toString(), where its class has one.</summary>
+		public override string ToString ()
+		{
+			var obj = Jvm.Deref (Handle);
+			if (obj == null)
+				return base.ToString ();
+			try {
+				return (string) ((JvmObject) Jvm.Call (obj, "toString", "()Ljava/lang/String;"))?.Value;
+			} catch (NoSuchMethodError) {
+				return (obj.Value ?? obj.Class.Name).ToString ();
+			}
+		}
 	}
 
-	/// <summary>A Java exception as the VM throws it into managed code.</summary>
-	public class Throwable : System.Exception {
+	/// <summary>A Java exception: thrown by the VM into managed code, or a Java object's managed peer.</summary>
+	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
+	public class Throwable : System.Exception, IJavaObject {
 		public Throwable (string message) : base (message) {}
+		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base ((string) ((JvmObject) Jvm.Deref (handle) ["message"])?.Value)
+		{
+			Handle = transfer == JniHandleOwnership.TransferGlobalRef ? handle : JNIEnv.NewGlobalRef (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+		}
+		public IntPtr Handle { get; private set; }
+		public void Dispose () => JNIEnv.DeleteGlobalRef (Handle);
 	}
 
+	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
 	public class Exception : Throwable {
 		public Exception (string message) : base (message) {}
+		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	public class NullPointerException : Exception {
@@ -112,5 +139,12 @@ namespace Java.Lang {
 
 	public class AbstractMethodError : Error {
 		public AbstractMethodError (string message) : base (message) {}
+	}
+}
+
+namespace Java.Lang {
+	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
