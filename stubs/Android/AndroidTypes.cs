@@ -18,6 +18,8 @@ namespace Android.Runtime {
 			Jvm.Define ("java/lang/Exception", "java/lang/Throwable");
 			Jvm.Define ("android/content/Context");
 			Jvm.Define ("android/app/Activity", "android/content/Context").Method ("<init>", "()V", (self, a) => null);
+			Jvm.Define ("java/util/HashSet");
+			Jvm.Define ("java/util/ArrayList");
 			Jvm.Define ("java/lang/Boolean");
 			Jvm.Define ("java/lang/Integer");
 			Jvm.Define ("android/app/Fragment").Method ("<init>", "()V", (self, a) => null);
