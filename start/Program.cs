@@ -33,6 +33,10 @@ namespace Start
                     foreach (var callback in Ads.Play(args.Length > 1 ? int.Parse(args[1]) : 0, args.Length > 2 ? args[2] : null))
                         Console.WriteLine("listener got: " + callback);
                     return 0;
+                case "resources":
+                    foreach (var line in Resources.Renumber(Convert.ToInt32(args[1], 16)))
+                        Console.WriteLine(line);
+                    return 0;
                 case "streetview":
                     var n = args.Skip(1).Select(a => double.Parse(a, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
                     foreach (var line in StreetView.Run(n[0], n[1], (float)n[2], (float)n[3], (float)n[4], (int)n[5], (int)n[6]))
@@ -43,7 +47,7 @@ namespace Start
                         Console.WriteLine("listener got: " + line);
                     return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y>");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y>");
                     return 2;
             }
         }

@@ -2,7 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace DeviceCollectorBindingsAndroid {
+#if BUILD_REPEATS
 	[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R", DoNotGenerateAcw=true)]
+#endif
 	public sealed partial class ResourceIds : global::Java.Lang.Object {
 		[global::Android.Runtime.RegisterAttribute ("com/devicecollector/R$style", DoNotGenerateAcw=true)]
 		public sealed partial class Style : global::Java.Lang.Object {

@@ -339,6 +339,7 @@ namespace DeviceCollectorBindingsAndroid
             /// </summary>
             internal static IntPtr java_class_handle;
 
+#if BUILD_REPEATS
             new internal static IntPtr class_ref
             {
                 // FindClass with a ref argument only performs the lookup while java_class_handle
@@ -347,6 +348,7 @@ namespace DeviceCollectorBindingsAndroid
                 // to R$styleable rather than the base type.
                 get { return JNIEnv.FindClass("com/devicecollector/R$styleable", ref java_class_handle); }
             }
+#endif
             /// <summary>
             /// Wraps an existing Java reference; the transfer value decides whether this wrapper
             /// takes over, copies or ignores the incoming JNI reference.

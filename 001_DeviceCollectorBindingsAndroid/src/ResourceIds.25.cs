@@ -4,11 +4,15 @@ using Android.Runtime;
 
 namespace DeviceCollectorBindingsAndroid
 {
+#if BUILD_REPEATS
 	[Android.Runtime.RegisterAttribute (@"com/devicecollector/R", DoNotGenerateAcw=true)]
+#endif
 	public sealed partial class ResourceIds : global::Java.Lang.Object
 	{
 
+#if BUILD_REPEATS
 		[Android.Runtime.RegisterAttribute (@"com/devicecollector/R$styleable", DoNotGenerateAcw=true)]
+#endif
 		public sealed partial class Styleable : global::Java.Lang.Object
 		{
 			

@@ -3,10 +3,14 @@ using Android.Runtime;
 
 namespace DeviceCollectorBindingsAndroid
 {
+#if BUILD_REPEATS
 	[global::Android.Runtime.Register ("com/devicecollector/R", DoNotGenerateAcw=true)]
+#endif
 	public sealed partial class ResourceIds : global::Java.Lang.Object {
 
+#if BUILD_REPEATS
 		[global::Android.Runtime.Register ("com/devicecollector/R$styleable", DoNotGenerateAcw=true)]
+#endif
 		public sealed partial class Styleable : global::Java.Lang.Object {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='TextAppearance_textAllCaps']"
@@ -47,7 +51,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// name in the lookup must match the Java field exactly; the C# property name does not
 			/// take part.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr TextAppearance_textAllCaps_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme']"
 			[Register ("Theme")]
@@ -70,7 +76,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// Caches the field ID for the Theme array. IntPtr.Zero means it has not been looked up
 			/// yet, the same convention as the other cached IDs.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarDivider']"
 			[Register ("Theme_actionBarDivider")]
@@ -98,7 +106,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarDivider; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarDivider_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarItemBackground']"
 			[Register ("Theme_actionBarItemBackground")]
@@ -124,7 +134,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarItemBackground; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarItemBackground_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarPopupTheme']"
 			[Register ("Theme_actionBarPopupTheme")]
@@ -150,7 +162,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarPopupTheme; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarPopupTheme_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarSize']"
 			[Register ("Theme_actionBarSize")]
@@ -175,7 +189,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarSize; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarSize_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarSplitStyle']"
 			[Register ("Theme_actionBarSplitStyle")]
@@ -200,7 +216,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarSplitStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarSplitStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarStyle']"
 			[Register ("Theme_actionBarStyle")]
@@ -225,7 +243,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarTabBarStyle']"
 			[Register ("Theme_actionBarTabBarStyle")]
@@ -250,7 +270,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarTabBarStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarTabBarStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarTabStyle']"
 			[Register ("Theme_actionBarTabStyle")]
@@ -275,7 +297,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarTabStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarTabStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarTabTextStyle']"
 			[Register ("Theme_actionBarTabTextStyle")]
@@ -300,7 +324,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarTabTextStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarTabTextStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarTheme']"
 			[Register ("Theme_actionBarTheme")]
@@ -325,7 +351,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarTheme; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarTheme_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionBarWidgetTheme']"
 			[Register ("Theme_actionBarWidgetTheme")]
@@ -350,7 +378,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionBarWidgetTheme; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionBarWidgetTheme_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionButtonStyle']"
 			[Register ("Theme_actionButtonStyle")]
@@ -375,7 +405,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionButtonStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionButtonStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionDropDownStyle']"
 			[Register ("Theme_actionDropDownStyle")]
@@ -400,7 +432,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionDropDownStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionDropDownStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionMenuTextAppearance']"
 			[Register ("Theme_actionMenuTextAppearance")]
@@ -425,7 +459,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionMenuTextAppearance; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionMenuTextAppearance_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionMenuTextColor']"
 			[Register ("Theme_actionMenuTextColor")]
@@ -450,7 +486,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionMenuTextColor; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionMenuTextColor_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeBackground']"
 			[Register ("Theme_actionModeBackground")]
@@ -475,7 +513,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeBackground; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeBackground_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeCloseButtonStyle']"
 			[Register ("Theme_actionModeCloseButtonStyle")]
@@ -500,7 +540,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeCloseButtonStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeCloseButtonStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeCloseDrawable']"
 			[Register ("Theme_actionModeCloseDrawable")]
@@ -525,7 +567,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeCloseDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeCloseDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeCopyDrawable']"
 			[Register ("Theme_actionModeCopyDrawable")]
@@ -550,7 +594,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeCopyDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeCopyDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeCutDrawable']"
 			[Register ("Theme_actionModeCutDrawable")]
@@ -575,7 +621,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeCutDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeCutDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeFindDrawable']"
 			[Register ("Theme_actionModeFindDrawable")]
@@ -600,7 +648,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeFindDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeFindDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModePasteDrawable']"
 			[Register ("Theme_actionModePasteDrawable")]
@@ -625,7 +675,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModePasteDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModePasteDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModePopupWindowStyle']"
 			[Register ("Theme_actionModePopupWindowStyle")]
@@ -650,7 +702,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModePopupWindowStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModePopupWindowStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeSelectAllDrawable']"
 			[Register ("Theme_actionModeSelectAllDrawable")]
@@ -675,7 +729,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeSelectAllDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeSelectAllDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeShareDrawable']"
 			[Register ("Theme_actionModeShareDrawable")]
@@ -700,7 +756,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeShareDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeShareDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeSplitBackground']"
 			[Register ("Theme_actionModeSplitBackground")]
@@ -725,7 +783,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeSplitBackground; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeSplitBackground_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeStyle']"
 			[Register ("Theme_actionModeStyle")]
@@ -750,7 +810,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeStyle_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionModeWebSearchDrawable']"
 			[Register ("Theme_actionModeWebSearchDrawable")]
@@ -775,7 +837,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionModeWebSearchDrawable; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionModeWebSearchDrawable_jfieldId;
+#endif
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.devicecollector']/class[@name='R']/class[@name='styleable']/field[@name='Theme_actionOverflowButtonStyle']"
 			[Register ("Theme_actionOverflowButtonStyle")]
@@ -800,7 +864,9 @@ namespace DeviceCollectorBindingsAndroid
 			/// <summary>
 			/// Cached field ID for Theme_actionOverflowButtonStyle; zero until first use.
 			/// </summary>
+#if BUILD_REPEATS
 			static IntPtr Theme_actionOverflowButtonStyle_jfieldId;
+#endif
 		}
 
 	}

@@ -7,7 +7,9 @@ namespace DeviceCollectorBindingsAndroid {
 
     public sealed partial class ResourceIds : Java.Lang.Object {
 
+#if BUILD_REPEATS
         [Register("com/devicecollector/R$style", DoNotGenerateAcw = true)]
+#endif
         public sealed partial class Style : Java.Lang.Object {
 
             private static IntPtr AlertDialog_AppCompat_jfieldId;
@@ -190,31 +192,81 @@ namespace DeviceCollectorBindingsAndroid {
             private static IntPtr TextAppearance_AppCompat_Headline_jfieldId;
             private static IntPtr TextAppearance_AppCompat_Inverse_jfieldId;
             private static IntPtr TextAppearance_AppCompat_Large_jfieldId;
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Large_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Light_SearchResult_Subtitle_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Light_SearchResult_Title_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Light_Widget_PopupMenu_Large_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Light_Widget_PopupMenu_Small_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Medium_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Medium_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Menu_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_SearchResult_Subtitle_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_SearchResult_Title_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Small_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Small_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Subhead_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Subhead_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Title_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Title_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionBar_Menu_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionBar_Subtitle_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionBar_Subtitle_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionBar_Title_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionBar_Title_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionMode_Subtitle_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionMode_Subtitle_Inverse_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionMode_Title_jfieldId;
+#endif
+#if BUILD_REPEATS
             private static IntPtr TextAppearance_AppCompat_Widget_ActionMode_Title_Inverse_jfieldId;
+#endif
             private static IntPtr TextAppearance_AppCompat_Widget_Button_jfieldId;
             private static IntPtr TextAppearance_AppCompat_Widget_Button_Inverse_jfieldId;
             private static IntPtr TextAppearance_AppCompat_Widget_DropDownItem_jfieldId;

@@ -332,7 +332,9 @@ namespace DeviceCollectorBindingsAndroid
             }
         }
 
+#if BUILD_REPEATS
         [global::Android.Runtime.Register("com/devicecollector/R$dimen", DoNotGenerateAcw=true)]
+#endif
         public sealed partial class Dimen : global::Java.Lang.Object
         {
             /// <summary>

@@ -4,7 +4,9 @@ using Android.Runtime;
 namespace DeviceCollectorBindingsAndroid
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.devicecollector']/class[@name='R']"
+#if BUILD_REPEATS
 	[global::Android.Runtime.Register("com/devicecollector/R", DoNotGenerateAcw=true)]
+#endif
 	public sealed partial class ResourceIds : global::Java.Lang.Object
 	{
 		/// <summary>

@@ -81,7 +81,7 @@ namespace Java.Interop {
 namespace Android.App {
 	/// <summary>The app's activity, which the host would start.</summary>
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
-	public class Activity : Java.Lang.Object {
+	public class Activity : Android.Content.Context {
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Activity () : base (JNIEnv.StartCreateInstance ("android/app/Activity", "()V"), JniHandleOwnership.TransferLocalRef)
 		{
@@ -95,9 +95,30 @@ namespace Android.App {
 	}
 }
 
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public abstract class Context : Java.Lang.Object {
+		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Content.Res {
+	[Register ("android/content/res/Resources", DoNotGenerateAcw=true)]
+	public class Resources : Java.Lang.Object {
+		public Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw=true)]
+	public class View : Java.Lang.Object {
+		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
 namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw=true)]
-	public class FrameLayout : Java.Lang.Object {
+	public class FrameLayout : Android.Views.View {
 		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

@@ -43,3 +43,10 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaCollection.ToHandle ("java/util/ArrayList", items);
 	}
 }
+
+namespace Android.Runtime {
+	public static class JavaArray<T> {
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			handle == IntPtr.Zero ? null : ((T[]) JNIEnv.GetArray (handle, transfer, typeof (T))).ToList ();
+	}
+}

@@ -82,3 +82,28 @@ namespace Com.Devicecollector {
 		}
 	}
 }
+
+namespace Com.Devicecollector {
+
+	/// <summary>The collector library's R classes (the resource ids its packaging tool would make), with the
+	/// resources that the start reads: public static int fields, numbered 0x7fTTEEEE by type and entry, and
+	/// writable, as a library's ids are when the app renumbers them.</summary>
+	[JavaClasses]
+	static class DeviceCollectorResources {
+		static readonly (string Type, string[] Names)[] Resources = {
+			("anim", new [] { "abc_fade_in", "abc_fade_out" }),
+			("layout", new [] { "abc_action_menu_item_layout", "abc_action_menu_layout" }),
+			("string", new [] { "abc_action_bar_home_description", "app_name" }),
+		};
+
+		static void Define ()
+		{
+			Jvm.Define ("com/devicecollector/R");
+			for (int type = 0; type < Resources.Length; type++) {
+				var cls = Jvm.Define ("com/devicecollector/R$" + Resources [type].Type);
+				for (int entry = 0; entry < Resources [type].Names.Length; entry++)
+					cls.Field (Resources [type].Names [entry], "I", true, 0x7f000000 | (type + 1) << 16 | entry);
+			}
+		}
+	}
+}
