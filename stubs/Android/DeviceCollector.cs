@@ -107,3 +107,17 @@ namespace Com.Devicecollector {
 		}
 	}
 }
+
+namespace Com.Devicecollector.Collectors {
+
+	/// <summary>The collectors' enums that CollectorStatusListener passes (host types; no collector calls it here).</summary>
+	[Register ("com/devicecollector/collectors/CollectorEnum", DoNotGenerateAcw=true)]
+	public sealed class CollectorEnum : Java.Lang.Enum {
+		public CollectorEnum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("com/devicecollector/collectors/SoftErrorCode", DoNotGenerateAcw=true)]
+	public sealed class SoftErrorCode : Java.Lang.Enum {
+		public SoftErrorCode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
