@@ -46,8 +46,16 @@ namespace Start
                     foreach (var line in Collector.Collect(args[1], args[2], args[3], args.Length > 4 && args[4] == "stop"))
                         Console.WriteLine("listener got: " + line);
                     return 0;
+                case "nearby-messages":
+                    foreach (var line in Nearby.Messages(args.Skip(1).ToArray()))
+                        Console.WriteLine(line);
+                    return 0;
+                case "nearby-connect":
+                    foreach (var line in Nearby.Connect(args[1], args[2] == "accept", args.Skip(3).ToArray()))
+                        Console.WriteLine(line);
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y>");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...>");
                     return 2;
             }
         }

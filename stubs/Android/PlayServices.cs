@@ -21,19 +21,35 @@ namespace Android.Gms.Common.Apis {
 	[Register ("com/google/android/gms/common/api/GoogleApiClient", DoNotGenerateAcw=true)]
 	public class GoogleApiClient : Java.Lang.Object {
 		public GoogleApiClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		/// <summary>A client of its own device: the stand-in has no builder or connection step.</summary>
+		public GoogleApiClient () : base (JNIEnv.StartCreateInstance ("com/google/android/gms/common/api/GoogleApiClient", "()V"), JniHandleOwnership.TransferLocalRef)
+		{
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+		}
 	}
 
 	[Register ("com/google/android/gms/common/api/PendingResult", DoNotGenerateAcw=true)]
 	public class PendingResult : Java.Lang.Object {
 		public PendingResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public IResult Await () => GetObject<IResult> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "await", "()Lcom/google/android/gms/common/api/Result;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("com/google/android/gms/common/api/Result", "", "Android.Gms.Common.Apis.IResultInvoker")]
-	public interface IResult : IJavaObject {}
+	public interface IResult : IJavaObject {
+		Statuses Status { get; }
+	}
 
 	[Register ("com/google/android/gms/common/api/Status", DoNotGenerateAcw=true)]
-	public sealed class Statuses : Java.Lang.Object {
+	public sealed class Statuses : Java.Lang.Object, IResult {
 		public Statuses (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Statuses Status => this;
+
+		public int StatusCode => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getStatusCode", "()I"));
+
+		public bool IsSuccess => StatusCode <= 0;
 	}
 }
 
@@ -41,11 +57,34 @@ namespace Android.Gms.Nearby.Messages {
 	[Register ("com/google/android/gms/nearby/messages/Message", DoNotGenerateAcw=true)]
 	public class Message : Java.Lang.Object {
 		public Message (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public unsafe Message (byte[] content) : base (JNIEnv.StartCreateInstance ("com/google/android/gms/nearby/messages/Message", "([B)V"), JniHandleOwnership.TransferLocalRef)
+		{
+			IntPtr native_content = JNIEnv.NewArray (content);
+			JNIEnv.FinishCreateInstance (Handle, "([B)V", new JValue (native_content));
+			JNIEnv.DeleteLocalRef (native_content);
+		}
+
+		public byte[] GetContent () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getContent", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	[Register ("com/google/android/gms/nearby/messages/MessageListener", DoNotGenerateAcw=true)]
 	public abstract class MessageListener : Java.Lang.Object {
 		protected MessageListener (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected MessageListener () {}
+
+		static Delegate GetOnFound_Lcom_google_android_gms_nearby_messages_Message_Handler () =>
+			JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) ((env, self, message) => GetObject<MessageListener> (self, JniHandleOwnership.DoNotTransfer).OnFound (GetObject<Message> (message, JniHandleOwnership.DoNotTransfer))));
+
+		static Delegate GetOnLost_Lcom_google_android_gms_nearby_messages_Message_Handler () =>
+			JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) ((env, self, message) => GetObject<MessageListener> (self, JniHandleOwnership.DoNotTransfer).OnLost (GetObject<Message> (message, JniHandleOwnership.DoNotTransfer))));
+
+		[Register ("onFound", "(Lcom/google/android/gms/nearby/messages/Message;)V", "GetOnFound_Lcom_google_android_gms_nearby_messages_Message_Handler")]
+		public virtual void OnFound (Message message) {}
+
+		[Register ("onLost", "(Lcom/google/android/gms/nearby/messages/Message;)V", "GetOnLost_Lcom_google_android_gms_nearby_messages_Message_Handler")]
+		public virtual void OnLost (Message message) {}
 	}
 
 	[Register ("com/google/android/gms/nearby/messages/MessageFilter", DoNotGenerateAcw=true)]
