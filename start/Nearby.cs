@@ -6,6 +6,8 @@ using Android.Gms.Common.Apis;
 using Android.Gms.Nearby;
 using Android.Gms.Nearby.Connection;
 using Android.Gms.Nearby.Messages;
+using Android.Gms.Nearby.Sharing;
+using Android.OS;
 
 namespace Start
 {
@@ -115,6 +117,39 @@ namespace Start
             connections.StopAdvertising(advertiser.Client);
             connections.StopDiscovery(discoverer.Client, "booking");
             return events;
+        }
+    
+        /// <summary>Builds each item (comma-separated URIs) from a parcel, then shared content from a parcel of the
+        /// URI and the items written by the binding, and prints what the content writes back.</summary>
+        public static List<string> Share(string uri, params string[] items)
+        {
+            var parcel = Parcel.Obtain();
+            parcel.WriteString(uri);
+            parcel.WriteInt(items.Length);
+            foreach (var uris in items)
+            {
+                var itemParcel = Parcel.Obtain();
+                itemParcel.WriteInt(uris.Split(',').Length);
+                foreach (var itemUri in uris.Split(','))
+                    itemParcel.WriteString(itemUri);
+                itemParcel.SetDataPosition(0);
+                ((ViewableItem)ViewableItem.Creator.CreateFromParcel(itemParcel)).WriteToParcel(parcel, ParcelableWriteFlags.None);
+            }
+            parcel.SetDataPosition(0);
+            var content = (SharedContent)SharedContent.Creator.CreateFromParcel(parcel);
+            var lines = new List<string> { $"content {content.Uri} ({content.DescribeContents()})" };
+            var copy = Parcel.Obtain();
+            content.WriteToParcel(copy, ParcelableWriteFlags.None);
+            copy.SetDataPosition(0);
+            lines.Add("written uri " + copy.ReadString());
+            for (int i = copy.ReadInt(); i > 0; i--)
+            {
+                var uris = new List<string>();
+                for (int n = copy.ReadInt(); n > 0; n--)
+                    uris.Add(copy.ReadString());
+                lines.Add("written item " + string.Join(", ", uris));
+            }
+            return lines;
         }
     }
 }

@@ -54,8 +54,12 @@ namespace Start
                     foreach (var line in Nearby.Connect(args[1], args[2] == "accept", args.Skip(3).ToArray()))
                         Console.WriteLine(line);
                     return 0;
+                case "nearby-share":
+                    foreach (var line in Nearby.Share(args[1], args.Skip(2).ToArray()))
+                        Console.WriteLine(line);
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...>");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>...");
                     return 2;
             }
         }

@@ -31,5 +31,13 @@ namespace Tests
             var request = NearbyClass.Connections.SendConnectionRequest(new GoogleApiClient(), "guest", "endpoint-unknown", Encoding.UTF8.GetBytes("hello"), null, null);
             Assert.Equal(13, request.Await().Status.StatusCode);
         }
+    
+        [Fact]
+        public void SharedContentIsBuiltFromItsUriAndItemsAndWritesThemBack()
+        {
+            Assert.Equal(new[] {
+                "content app://hotel/12 (0)", "written uri app://hotel/12", "written item a.jpg, b.jpg", "written item map" },
+                Start.Nearby.Share("app://hotel/12", "a.jpg,b.jpg", "map"));
+        }
     }
 }

@@ -29,6 +29,23 @@ namespace Android.Runtime {
 			Jvm.Define ("android/graphics/Point")
 				.Field ("x", "I").Field ("y", "I")
 				.Method ("<init>", "(II)V", (self, a) => { self ["x"] = a [0]; self ["y"] = a [1]; return null; });
+			Jvm.Define ("android/os/Parcelable$Creator");
+			// A parcel: the values written in order, read back from the data position.
+			Jvm.Define ("android/os/Parcel").Field ("position", "I")
+				.Method ("<init>", "()V", (self, a) => { self.Value = new System.Collections.Generic.List<object> (); return self ["position"] = 0; })
+				.Method ("writeString", "(Ljava/lang/String;)V", (self, a) => { ((System.Collections.Generic.List<object>) self.Value).Add (a [0]); return null; })
+				.Method ("writeInt", "(I)V", (self, a) => { ((System.Collections.Generic.List<object>) self.Value).Add (a [0]); return null; })
+				.Method ("readString", "()Ljava/lang/String;", (self, a) => Read (self))
+				.Method ("readInt", "()I", (self, a) => Read (self))
+				.Method ("setDataPosition", "(I)V", (self, a) => self ["position"] = a [0]);
+		}
+
+		static object Read (JvmObject parcel)
+		{
+			var values = (System.Collections.Generic.List<object>) parcel.Value;
+			var position = (int) parcel ["position"];
+			parcel ["position"] = position + 1;
+			return values [position];
 		}
 	}
 }
@@ -145,14 +162,64 @@ namespace Android.OS {
 	public interface IParcelable : IJavaObject {}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
-	public interface IParcelableCreator : IJavaObject {}
+	public interface IParcelableCreator : IJavaObject {
+		Java.Lang.Object CreateFromParcel (Parcel source);
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw=true)]
+	internal sealed unsafe class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Java.Lang.Object CreateFromParcel (Parcel source)
+		{
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (source);
+			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
+	}
 
 	[Flags]
 	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
-	public sealed class Parcel : Java.Lang.Object {
+	public sealed unsafe class Parcel : Java.Lang.Object {
 		public Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static IntPtr Method (string name, string signature) => JNIEnv.GetMethodID (JNIEnv.FindClass ("android/os/Parcel"), name, signature);
+
+		public static Parcel Obtain ()
+		{
+			var parcel = new Parcel (JNIEnv.StartCreateInstance ("android/os/Parcel", "()V"), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (parcel.Handle, "()V");
+			return parcel;
+		}
+
+		public void WriteString (string value)
+		{
+			IntPtr native_value = JNIEnv.NewString (value);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_value);
+			JNIEnv.CallVoidMethod (Handle, Method ("writeString", "(Ljava/lang/String;)V"), __args);
+			JNIEnv.DeleteLocalRef (native_value);
+		}
+
+		public void WriteInt (int value)
+		{
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (value);
+			JNIEnv.CallVoidMethod (Handle, Method ("writeInt", "(I)V"), __args);
+		}
+
+		public string ReadString () => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, Method ("readString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+
+		public int ReadInt () => JNIEnv.CallIntMethod (Handle, Method ("readInt", "()I"));
+
+		public void SetDataPosition (int pos)
+		{
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (pos);
+			JNIEnv.CallVoidMethod (Handle, Method ("setDataPosition", "(I)V"), __args);
+		}
 	}
 }
 

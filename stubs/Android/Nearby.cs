@@ -3,7 +3,7 @@
 // GoogleApiClients of this process, each one a device. A message published on one client reaches the subscribers of
 // the other clients whose strategy hears it (one side broadcasts, the other scans) until it is unpublished or they
 // unsubscribe. Advertisers are found by the other clients' discoverers, take connection requests, and exchange
-// messages with the endpoints they accepted.
+// messages with the endpoints they accepted. SharedContent and ViewableItem are built from parcels.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -178,9 +178,46 @@ namespace Android.Gms.Nearby {
 				.Method ("sendReliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a, true))
 				.Method ("sendUnreliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a, false));
 
+			// Sharing: a ViewableItem is its URIs, SharedContent a URI and its items; both are read from and written to
+			// parcels (item: count and URIs; content: URI, item count and items).
+			const string Item = "com/google/android/gms/nearby/sharing/ViewableItem", Content = "com/google/android/gms/nearby/sharing/SharedContent";
+			const string Parcel = "Landroid/os/Parcel;", Creator = "android/os/Parcelable$Creator";
+			JvmBody readItem = (self, a) => {
+				var uris = new List<object> ();
+				for (int n = (int) Jvm.Call ((JvmObject) a [0], "readInt", "()I"); n > 0; n--)
+					uris.Add (Jvm.Call ((JvmObject) a [0], "readString", "()" + StringType));
+				return new JvmObject (Jvm.FindClass (Item), uris);
+			};
+			Jvm.Define (Item).Method ("describeContents", "()I", (self, a) => 0)
+				.Method ("writeToParcel", "(" + Parcel + "I)V", (self, a) => Write ((JvmObject) a [0], (List<object>) self.Value, uri => Jvm.Call ((JvmObject) a [0], "writeString", "(" + StringType + ")V", uri)))
+				.Field ("CREATOR", "L" + Creator + ";", true, new JvmObject (Jvm.Define (Item + "$Creator", "java/lang/Object", Creator)
+					.Method ("createFromParcel", "(" + Parcel + ")Ljava/lang/Object;", readItem)));
+			Jvm.Define (Content).Field ("uri", StringType)
+				.Method ("getUri", "()" + StringType, (self, a) => self ["uri"])
+				.Method ("describeContents", "()I", (self, a) => 0)
+				.Method ("writeToParcel", "(" + Parcel + "I)V", (self, a) => {
+					Jvm.Call ((JvmObject) a [0], "writeString", "(" + StringType + ")V", self ["uri"]);
+					return Write ((JvmObject) a [0], (List<object>) self.Value, item => Jvm.Call ((JvmObject) item, "writeToParcel", "(" + Parcel + "I)V", a [0], a [1]));
+				})
+				.Field ("CREATOR", "L" + Creator + ";", true, new JvmObject (Jvm.Define (Content + "$Creator", "java/lang/Object", Creator)
+					.Method ("createFromParcel", "(" + Parcel + ")Ljava/lang/Object;", (self, a) => {
+						var content = new JvmObject (Jvm.FindClass (Content), new List<object> ());
+						content ["uri"] = Jvm.Call ((JvmObject) a [0], "readString", "()" + StringType);
+						for (int n = (int) Jvm.Call ((JvmObject) a [0], "readInt", "()I"); n > 0; n--)
+							((List<object>) content.Value).Add (readItem (null, a));
+						return content;
+					})));
+
 			Jvm.Define ("com/google/android/gms/nearby/Nearby")
 				.Field ("Messages", "Lcom/google/android/gms/nearby/messages/Messages;", true, new JvmObject (messages))
 				.Field ("Connections", "L" + Connections + ";", true, new JvmObject (connections));
+		}
+
+		static object Write (JvmObject parcel, List<object> values, Action<object> write)
+		{
+			Jvm.Call (parcel, "writeInt", "(I)V", values.Count);
+			values.ForEach (write);
+			return null;
 		}
 
 		/// <summary>Delivers a payload to the remote endpoint's listener for this one; endpoints not connected to it get nothing.</summary>
