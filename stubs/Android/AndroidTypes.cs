@@ -157,6 +157,24 @@ namespace Android.Locations {
 	}
 }
 
+namespace Java.Lang {
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public interface ICharSequence : IJavaObject {}
+}
+
+namespace Android.Runtime {
+	public static class CharSequence {
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
+	}
+}
+
+namespace Android.Text.Style {
+	[Register ("android/text/style/CharacterStyle", DoNotGenerateAcw=true)]
+	public abstract class CharacterStyle : Java.Lang.Object {
+		protected CharacterStyle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
 namespace Android.OS {
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public interface IParcelable : IJavaObject {}

@@ -114,3 +114,11 @@ namespace Android.Gms.Nearby.Connection {
 		public AppMetadata (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
+
+namespace Android.Gms.Common.Data {
+	[Register ("com/google/android/gms/common/data/Freezable", "", "Android.Gms.Common.Data.IFreezableInvoker")]
+	public interface IFreezable : IJavaObject {
+		bool IsDataValid { get; }
+		Java.Lang.Object Freeze ();
+	}
+}
