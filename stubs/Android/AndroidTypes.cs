@@ -168,6 +168,27 @@ namespace Android.Runtime {
 	}
 }
 
+namespace Android.Support.V4.App {
+	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw=true)]
+	public class Fragment : Java.Lang.Object {
+		public Fragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.Util {
+	[Register ("java/util/Locale", DoNotGenerateAcw=true)]
+	public sealed class Locale : Java.Lang.Object {
+		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Net {
+	[Register ("android/net/Uri", DoNotGenerateAcw=true)]
+	public abstract class Uri : Java.Lang.Object {
+		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
 namespace Android.Text.Style {
 	[Register ("android/text/style/CharacterStyle", DoNotGenerateAcw=true)]
 	public abstract class CharacterStyle : Java.Lang.Object {

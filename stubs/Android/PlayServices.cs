@@ -36,6 +36,28 @@ namespace Android.Gms.Common.Apis {
 		public IResult Await () => GetObject<IResult> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "await", "()Lcom/google/android/gms/common/api/Result;")), JniHandleOwnership.TransferLocalRef);
 	}
 
+	[Register ("com/google/android/gms/common/api/Api", DoNotGenerateAcw=true)]
+	public sealed class Api : Java.Lang.Object {
+		public Api (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		[Register ("com/google/android/gms/common/api/Api$ApiOptions")]
+		public interface IApiOptions : IJavaObject {}
+
+		[Register ("com/google/android/gms/common/api/Api$ApiOptions$Optional")]
+		public interface IApiOptionsOptional : IApiOptions {}
+
+		[Register ("com/google/android/gms/common/api/Api$ApiOptions$HasOptions")]
+		public interface IApiOptionsHasOptions : IApiOptions {}
+
+		[Register ("com/google/android/gms/common/api/Api$ApiOptions$NotRequiredOptions")]
+		public interface IApiOptionsNotRequiredOptions : IApiOptions {}
+	}
+
+	[Register ("com/google/android/gms/common/api/CommonStatusCodes", DoNotGenerateAcw=true)]
+	public class CommonStatusCodes : Java.Lang.Object {
+		protected CommonStatusCodes (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
 	[Register ("com/google/android/gms/common/api/Result", "", "Android.Gms.Common.Apis.IResultInvoker")]
 	public interface IResult : IJavaObject {
 		Statuses Status { get; }
@@ -120,5 +142,17 @@ namespace Android.Gms.Common.Data {
 	public interface IFreezable : IJavaObject {
 		bool IsDataValid { get; }
 		Java.Lang.Object Freeze ();
+	}
+}
+
+namespace Android.Gms.Maps.Model {
+	[Register ("com/google/android/gms/maps/model/LatLng", DoNotGenerateAcw=true)]
+	public sealed class LatLng : Java.Lang.Object {
+		public LatLng (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("com/google/android/gms/maps/model/LatLngBounds", DoNotGenerateAcw=true)]
+	public sealed class LatLngBounds : Java.Lang.Object {
+		public LatLngBounds (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
