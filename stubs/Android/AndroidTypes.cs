@@ -22,6 +22,7 @@ namespace Android.Runtime {
 			Jvm.Define ("java/util/ArrayList");
 			Jvm.Define ("java/lang/Boolean");
 			Jvm.Define ("java/lang/Integer");
+			Jvm.Define ("java/lang/CharSequence");
 			Jvm.Define ("android/app/Fragment").Method ("<init>", "()V", (self, a) => null);
 			Jvm.Define ("android/view/View");
 			Jvm.Define ("android/view/ViewGroup", "android/view/View");
@@ -160,6 +161,13 @@ namespace Android.Locations {
 namespace Java.Lang {
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public interface ICharSequence : IJavaObject {}
+
+	[Register ("java/lang/String", DoNotGenerateAcw=true)]
+	public sealed class String : Object, ICharSequence {
+		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) {}
+	}
 }
 
 namespace Android.Runtime {

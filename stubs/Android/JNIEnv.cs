@@ -112,6 +112,7 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.NewRef ((JvmObject) Virtual (jobject, jmethod, parms));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Virtual (jobject, jmethod, null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Virtual (jobject, jmethod, parms);
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Virtual (jobject, jmethod, null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Virtual (jobject, jmethod, null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Virtual (jobject, jmethod, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Virtual (jobject, jmethod, null);

@@ -109,7 +109,7 @@ namespace Android.Runtime {
 		static Jvm ()
 		{
 			Define ("java/lang/Object", null).Method ("<init>", "()V", (s, a) => null);
-			Define ("java/lang/String");
+			Define ("java/lang/String", "java/lang/Object", "java/lang/CharSequence");
 			Define ("java/lang/Class");
 			FrameworkClasses.Define ();
 			foreach (var t in typeof (Jvm).Assembly.GetTypes ().Where (t => t.GetCustomAttribute<JavaClassesAttribute> () != null))

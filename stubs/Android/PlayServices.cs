@@ -138,6 +138,13 @@ namespace Android.Gms.Nearby.Connection {
 }
 
 namespace Android.Gms.Common.Data {
+	[Register ("com/google/android/gms/common/data/AbstractDataBuffer", DoNotGenerateAcw=true)]
+	public abstract class AbstractDataBuffer : Java.Lang.Object {
+		protected AbstractDataBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getCount", "()I"));
+	}
+
 	[Register ("com/google/android/gms/common/data/Freezable", "", "Android.Gms.Common.Data.IFreezableInvoker")]
 	public interface IFreezable : IJavaObject {
 		bool IsDataValid { get; }
