@@ -58,10 +58,40 @@ namespace Start
                     foreach (var line in Nearby.Share(args[1], args.Skip(2).ToArray()))
                         Console.WriteLine(line);
                     return 0;
+                case "places-get":
+                    Print(Places.Get(args.Skip(1).ToArray()));
+                    return 0;
+                case "places-autocomplete":
+                    Print(Places.Autocomplete(args[1], Bounds(args.Skip(2))));
+                    return 0;
+                case "places-current":
+                    Print(Places.Current(Number(args[1]), Number(args[2])));
+                    return 0;
+                case "places-photos":
+                    Print(Places.Photos(args[1]));
+                    return 0;
+                case "places-pick":
+                    Print(Places.Pick(args[1], Bounds(args.Skip(2))));
+                    return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>...");
+                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
                     return 2;
             }
+        }
+
+        static void Print(System.Collections.Generic.IEnumerable<string> lines)
+        {
+            foreach (var line in lines)
+                Console.WriteLine(line);
+        }
+
+        static double Number(string text) => double.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+
+        /// <summary>The bounds of a south-west and a north-east corner, when the four numbers are given.</summary>
+        static Android.Gms.Maps.Model.LatLngBounds Bounds(System.Collections.Generic.IEnumerable<string> corners)
+        {
+            var n = corners.Select(Number).ToArray();
+            return n.Length < 4 ? null : new Android.Gms.Maps.Model.LatLngBounds(new Android.Gms.Maps.Model.LatLng(n[0], n[1]), new Android.Gms.Maps.Model.LatLng(n[2], n[3]));
         }
     }
 

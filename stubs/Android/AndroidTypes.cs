@@ -24,6 +24,7 @@ namespace Android.Runtime {
 			Jvm.Define ("java/lang/Integer");
 			Jvm.Define ("java/lang/CharSequence");
 			Jvm.Define ("android/app/Fragment").Method ("<init>", "()V", (self, a) => null);
+			Jvm.Define ("android/support/v4/app/Fragment").Method ("<init>", "()V", (self, a) => null);
 			Jvm.Define ("android/view/View");
 			Jvm.Define ("android/view/ViewGroup", "android/view/View");
 			Jvm.Define ("android/widget/FrameLayout", "android/view/ViewGroup");

@@ -154,12 +154,12 @@ namespace Android.Gms.Common.Data {
 
 namespace Android.Gms.Maps.Model {
 	[Register ("com/google/android/gms/maps/model/LatLng", DoNotGenerateAcw=true)]
-	public sealed class LatLng : Java.Lang.Object {
+	public sealed partial class LatLng : Java.Lang.Object {
 		public LatLng (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	[Register ("com/google/android/gms/maps/model/LatLngBounds", DoNotGenerateAcw=true)]
-	public sealed class LatLngBounds : Java.Lang.Object {
+	public sealed partial class LatLngBounds : Java.Lang.Object {
 		public LatLngBounds (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }

@@ -1,0 +1,210 @@
+// Stand-in for the Play Services Places service (not the real SDK; no server): Java classes of the in-memory VM for
+// Places.GeoDataApi and Places.PlaceDetectionApi, which answer from a small in-memory list of places, their result
+// buffers, and the place autocomplete fragments. Autocomplete predicts the places whose "name, address" holds each
+// word of the query at the start of a word (those inside the bias bounds first) and marks the matched words. The
+// current place is each place within 1 km of the device, more likely the nearer it is (the likelihoods sum to 1).
+// PlacesDevice stands in for the device's position and for the user of the autocomplete fragment, who takes the
+// top prediction for the text typed; with none, the fragment's listener gets an error Status.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+
+namespace Android.Gms.Location.Places {
+
+	[JavaClasses]
+	static class PlacesClasses {
+		const string Pkg = "com/google/android/gms/location/places/";
+		const string Model = "com/google/android/gms/maps/model/";
+		const string Status = "com/google/android/gms/common/api/Status";
+		const string Client = "Lcom/google/android/gms/common/api/GoogleApiClient;";
+		const string Pending = "Lcom/google/android/gms/common/api/PendingResult;";
+		const string Text = "Ljava/lang/CharSequence;";
+		const string Bounds = "L" + Model + "LatLngBounds;";
+		// CommonStatusCodes.ERROR; the range of the current place, in metres
+		const int Error = 13;
+		const double Range = 1000, EarthRadius = 6371000;
+
+		record PlaceData (string Id, string Name, string Address, double Lat, double Lng, int[] Types, float Rating, int PriceLevel, string Phone, (int width, int height, string attributions)[] Photos);
+
+		static readonly PlaceData[] places = {
+			new PlaceData ("hotel-montagne", "Hotel de la Montagne", "1430 Rue de la Montagne, Montreal", 45.4985, -73.5775, new [] { 1 }, 4.2f, 3, "+1 514-555-0101", new [] { (1600, 1200, "Hotel de la Montagne"), (800, 600, "A guest") }),
+			new PlaceData ("old-port-suites", "Old Port Suites", "25 Rue Saint-Paul Ouest, Montreal", 45.5035, -73.5540, new [] { 1 }, 4.5f, 4, "+1 514-555-0102", new [] { (1024, 768, "Old Port Suites") }),
+			new PlaceData ("mount-royal-lodge", "Mount Royal Lodge", "1260 Chemin Remembrance, Montreal", 45.5048, -73.5874, new [] { 1 }, 3.9f, 2, "+1 514-555-0103", new (int, int, string) [0]),
+			new PlaceData ("cafe-crescent", "Cafe Crescent", "1400 Rue Crescent, Montreal", 45.4978, -73.5768, new [] { 2 }, 4.0f, 1, "+1 514-555-0104", new (int, int, string) [0]),
+		};
+
+		internal static double deviceLat = 45.4990, deviceLng = -73.5770;
+
+		static PlaceData Data (JvmObject self) => (PlaceData) self.Value;
+
+		static JvmObject Entity (string name, object value) => new JvmObject (Jvm.FindClass (Pkg + "internal/" + name), value);
+
+		static JvmObject List (IEnumerable<object> items) => new JvmObject (Jvm.FindClass ("java/util/ArrayList"), items.ToList ());
+
+		static JvmObject Buffer (string name, IEnumerable<object> items, int code = 0)
+		{
+			var buffer = new JvmObject (Jvm.FindClass (Pkg + name), items.ToList ());
+			buffer ["status"] = Jvm.New (Status, "(I)V", code);
+			return buffer;
+		}
+
+		static JvmObject Result (JvmObject result) => Jvm.New ("com/google/android/gms/common/api/PendingResult", "(Lcom/google/android/gms/common/api/Result;)V", result);
+
+		static double Distance (PlaceData p)
+		{
+			double rad = Math.PI / 180, x = (p.Lng - deviceLng) * rad * Math.Cos ((p.Lat + deviceLat) / 2 * rad), y = (p.Lat - deviceLat) * rad;
+			return Math.Sqrt (x * x + y * y) * EarthRadius;
+		}
+
+		static bool Inside (JvmObject bounds, PlaceData p)
+		{
+			JvmObject sw = (JvmObject) bounds ["southwest"], ne = (JvmObject) bounds ["northeast"];
+			return p.Lat >= (double) sw ["latitude"] && p.Lat <= (double) ne ["latitude"] && p.Lng >= (double) sw ["longitude"] && p.Lng <= (double) ne ["longitude"];
+		}
+
+		/// <summary>Where each word of the query starts a word of the text, or null when one does not.</summary>
+		static List<(int offset, int length)> Matches (string text, string query)
+		{
+			var found = new List<(int, int)> ();
+			foreach (var word in query.Split (' ', StringSplitOptions.RemoveEmptyEntries)) {
+				var at = -1;
+				for (var i = text.IndexOf (word, StringComparison.OrdinalIgnoreCase); i >= 0 && at < 0; i = text.IndexOf (word, i + 1, StringComparison.OrdinalIgnoreCase))
+					if (i == 0 || !char.IsLetterOrDigit (text [i - 1]))
+						at = i;
+				if (at < 0)
+					return null;
+				found.Add ((at, word.Length));
+			}
+			return found.Count == 0 ? null : found;
+		}
+
+		static List<JvmObject> Predict (string query, JvmObject bounds) =>
+			places.Select (p => (place: p, matches: Matches (p.Name + ", " + p.Address, query ?? "")))
+				.Where (x => x.matches != null)
+				.OrderBy (x => bounds == null || Inside (bounds, x.place) ? 0 : 1)
+				.Select (x => Entity ("AutocompletePredictionEntity", x)).ToList ();
+
+		/// <summary>The user of the fragment: types the text and takes the top prediction.</summary>
+		internal static void Type (JvmObject fragment, string text)
+		{
+			fragment ["text"] = Jvm.String (text);
+			var listener = (JvmObject) fragment ["listener"];
+			var top = Predict (text, (JvmObject) fragment ["bounds"]).FirstOrDefault ();
+			if (listener == null)
+				return;
+			if (top == null)
+				Jvm.Call (listener, "onError", "(L" + Status + ";)V", Jvm.New (Status, "(I)V", Error));
+			else
+				Jvm.Call (listener, "onPlaceSelected", "(L" + Pkg + "Place;)V", Entity ("PlaceEntity", (((PlaceData, List<(int, int)>)) top.Value).Item1));
+		}
+
+		static void Define ()
+		{
+			Jvm.Define (Model + "LatLng").Field ("latitude", "D").Field ("longitude", "D")
+				.Method ("<init>", "(DD)V", (self, a) => { self ["latitude"] = a [0]; return self ["longitude"] = a [1]; });
+			Jvm.Define (Model + "LatLngBounds").Field ("southwest", "L" + Model + "LatLng;").Field ("northeast", "L" + Model + "LatLng;")
+				.Method ("<init>", "(L" + Model + "LatLng;L" + Model + "LatLng;)V", (self, a) => { self ["southwest"] = a [0]; return self ["northeast"] = a [1]; });
+			foreach (var name in new [] { "GeoDataApi", "PlaceDetectionApi", "Place", "PlaceLikelihood", "PlacePhotoMetadata", "AutocompletePrediction", "AutocompletePrediction$Substring", "ui/PlaceSelectionListener" })
+				Jvm.Define (Pkg + name);
+
+			Jvm.Define ("com/google/android/gms/common/data/AbstractDataBuffer")
+				.Method ("getCount", "()I", (self, a) => ((List<object>) self.Value).Count)
+				.Method ("get", "(I)Ljava/lang/Object;", (self, a) => ((List<object>) self.Value) [(int) a [0]]);
+			foreach (var name in new [] { "PlaceBuffer", "AutocompletePredictionBuffer", "PlaceLikelihoodBuffer", "PlacePhotoMetadataBuffer" })
+				Jvm.Define (Pkg + name, "com/google/android/gms/common/data/AbstractDataBuffer", "com/google/android/gms/common/api/Result")
+					.Field ("status", "L" + Status + ";").Method ("getStatus", "()L" + Status + ";", (self, a) => self ["status"]);
+			Jvm.Define (Pkg + "PlacePhotoMetadataResult", "java/lang/Object", "com/google/android/gms/common/api/Result")
+				.Field ("status", "L" + Status + ";").Field ("photoMetadata", "L" + Pkg + "PlacePhotoMetadataBuffer;")
+				.Method ("getStatus", "()L" + Status + ";", (self, a) => self ["status"])
+				.Method ("getPhotoMetadata", "()L" + Pkg + "PlacePhotoMetadataBuffer;", (self, a) => self ["photoMetadata"]);
+
+			Jvm.Define (Pkg + "internal/PlaceEntity", "java/lang/Object", Pkg + "Place")
+				.Method ("getId", "()Ljava/lang/String;", (self, a) => Jvm.String (Data (self).Id))
+				.Method ("getName", "()" + Text, (self, a) => Jvm.String (Data (self).Name))
+				.Method ("getAddress", "()" + Text, (self, a) => Jvm.String (Data (self).Address))
+				.Method ("getPhoneNumber", "()" + Text, (self, a) => Jvm.String (Data (self).Phone))
+				.Method ("getLatLng", "()L" + Model + "LatLng;", (self, a) => Jvm.New (Model + "LatLng", "(DD)V", Data (self).Lat, Data (self).Lng))
+				.Method ("getPlaceTypes", "()Ljava/util/List;", (self, a) => List (Data (self).Types.Select (t => new JvmObject (Jvm.FindClass ("java/lang/Integer"), t))))
+				.Method ("getRating", "()F", (self, a) => Data (self).Rating)
+				.Method ("getPriceLevel", "()I", (self, a) => Data (self).PriceLevel);
+			Jvm.Define (Pkg + "internal/PlaceLikelihoodEntity", "java/lang/Object", Pkg + "PlaceLikelihood")
+				.Method ("getPlace", "()L" + Pkg + "Place;", (self, a) => (((JvmObject, float)) self.Value).Item1)
+				.Method ("getLikelihood", "()F", (self, a) => (((JvmObject, float)) self.Value).Item2);
+			Jvm.Define (Pkg + "internal/PlacePhotoMetadataEntity", "java/lang/Object", Pkg + "PlacePhotoMetadata")
+				.Method ("getMaxWidth", "()I", (self, a) => (((int, int, string)) self.Value).Item1)
+				.Method ("getMaxHeight", "()I", (self, a) => (((int, int, string)) self.Value).Item2)
+				.Method ("getAttributions", "()" + Text, (self, a) => Jvm.String ((((int, int, string)) self.Value).Item3));
+			Jvm.Define (Pkg + "internal/AutocompletePredictionEntity", "java/lang/Object", Pkg + "AutocompletePrediction")
+				.Method ("getPlaceId", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.Id))
+				.Method ("getDescription", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.Name + ", " + Prediction (self).place.Address))
+				.Method ("getFullText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Name + ", " + Prediction (self).place.Address))
+				.Method ("getPrimaryText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Name))
+				.Method ("getSecondaryText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Address))
+				.Method ("getMatchedSubstrings", "()Ljava/util/List;", (self, a) => List (Prediction (self).matches.Select (m => Entity ("SubstringEntity", m))));
+			Jvm.Define (Pkg + "internal/SubstringEntity", "java/lang/Object", Pkg + "AutocompletePrediction$Substring")
+				.Method ("getOffset", "()I", (self, a) => (((int, int)) self.Value).Item1)
+				.Method ("getLength", "()I", (self, a) => (((int, int)) self.Value).Item2);
+
+			Jvm.Define (Pkg + "internal/GeoDataApiImpl", "java/lang/Object", Pkg + "GeoDataApi")
+				.Method ("getPlaceById", "(" + Client + "[Ljava/lang/String;)" + Pending, (self, a) =>
+					Result (Buffer ("PlaceBuffer", ((string[]) ((JvmObject) a [1]).Value).SelectMany (id => places.Where (p => p.Id == id)).Select (p => Entity ("PlaceEntity", p)))))
+				.Method ("getAutocompletePredictions", "(" + Client + "Ljava/lang/String;" + Bounds + "L" + Pkg + "AutocompleteFilter;)" + Pending, (self, a) =>
+					Result (Buffer ("AutocompletePredictionBuffer", Predict ((string) ((JvmObject) a [1])?.Value, (JvmObject) a [2]))))
+				.Method ("getPlacePhotos", "(" + Client + "Ljava/lang/String;)" + Pending, (self, a) => {
+					var place = places.FirstOrDefault (p => p.Id == (string) ((JvmObject) a [1])?.Value);
+					var result = new JvmObject (Jvm.FindClass (Pkg + "PlacePhotoMetadataResult"));
+					result ["status"] = Jvm.New (Status, "(I)V", place == null ? Error : 0);
+					result ["photoMetadata"] = Buffer ("PlacePhotoMetadataBuffer", (place?.Photos ?? new (int, int, string) [0]).Select (photo => Entity ("PlacePhotoMetadataEntity", photo)), place == null ? Error : 0);
+					return Result (result);
+				});
+			Jvm.Define (Pkg + "internal/PlaceDetectionApiImpl", "java/lang/Object", Pkg + "PlaceDetectionApi")
+				.Method ("getCurrentPlace", "(" + Client + "L" + Pkg + "PlaceFilter;)" + Pending, (self, a) => {
+					var near = places.Select (p => (place: p, weight: Range - Distance (p))).Where (x => x.weight > 0).OrderByDescending (x => x.weight).ToList ();
+					var total = near.Sum (x => x.weight);
+					return Result (Buffer ("PlaceLikelihoodBuffer", near.Select (x => Entity ("PlaceLikelihoodEntity", (Entity ("PlaceEntity", x.place), (float) (x.weight / total))))));
+				});
+			Jvm.Define (Pkg + "Places")
+				.Field ("GeoDataApi", "L" + Pkg + "GeoDataApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/GeoDataApiImpl")))
+				.Field ("PlaceDetectionApi", "L" + Pkg + "PlaceDetectionApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/PlaceDetectionApiImpl")));
+
+			foreach (var (name, super) in new [] { ("PlaceAutocompleteFragment", "android/app/Fragment"), ("SupportPlaceAutocompleteFragment", "android/support/v4/app/Fragment") })
+				Jvm.Define (Pkg + "ui/" + name, super)
+					.Field ("bounds", Bounds).Field ("filter", "L" + Pkg + "AutocompleteFilter;").Field ("hint", Text).Field ("text", Text)
+					.Field ("listener", "L" + Pkg + "ui/PlaceSelectionListener;")
+					.Method ("<init>", "()V", (self, a) => null)
+					.Method ("setBoundsBias", "(" + Bounds + ")V", (self, a) => self ["bounds"] = a [0])
+					.Method ("setFilter", "(L" + Pkg + "AutocompleteFilter;)V", (self, a) => self ["filter"] = a [0])
+					.Method ("setHint", "(" + Text + ")V", (self, a) => self ["hint"] = a [0])
+					.Method ("setText", "(" + Text + ")V", (self, a) => self ["text"] = a [0])
+					.Method ("setOnPlaceSelectedListener", "(L" + Pkg + "ui/PlaceSelectionListener;)V", (self, a) => self ["listener"] = a [0]);
+		}
+
+		static (PlaceData place, List<(int offset, int length)> matches) Prediction (JvmObject self) => ((PlaceData, List<(int, int)>)) self.Value;
+	}
+
+	/// <summary>The device of the Places stand-in: its position, and its user typing into an autocomplete fragment.</summary>
+	public static class PlacesDevice {
+		public static void MoveTo (double latitude, double longitude)
+		{
+			PlacesClasses.deviceLat = latitude;
+			PlacesClasses.deviceLng = longitude;
+		}
+
+		public static void Type (IJavaObject fragment, string text) => PlacesClasses.Type (Jvm.Deref (fragment.Handle), text);
+	}
+}
+
+namespace Android.Gms.Maps.Model {
+	public sealed partial class LatLng {
+		public LatLng (double latitude, double longitude) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLng", "(DD)V", latitude, longitude)), JniHandleOwnership.TransferLocalRef) {}
+
+		public double Latitude => (double) Jvm.Deref (Handle) ["latitude"];
+
+		public double Longitude => (double) Jvm.Deref (Handle) ["longitude"];
+	}
+
+	public sealed partial class LatLngBounds {
+		public LatLngBounds (LatLng southwest, LatLng northeast) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLngBounds", "(Lcom/google/android/gms/maps/model/LatLng;Lcom/google/android/gms/maps/model/LatLng;)V", Jvm.Deref (southwest.Handle), Jvm.Deref (northeast.Handle))), JniHandleOwnership.TransferLocalRef) {}
+	}
+}
