@@ -25,7 +25,9 @@ namespace Android.Gms.Location.Places {
 		const int Error = 13;
 		const double Range = 1000, EarthRadius = 6371000;
 
-		record PlaceData (string Id, string Name, string Address, double Lat, double Lng, int[] Types, float Rating, int PriceLevel, string Phone, (int width, int height, string attributions)[] Photos);
+		record PlaceData (string Id, string Name, string Address, double Lat, double Lng, int[] Types, float Rating, int PriceLevel, string Phone, (int width, int height, string attributions)[] Photos) {
+			public string FullText => Name + ", " + Address;
+		}
 
 		static readonly PlaceData[] places = {
 			new PlaceData ("hotel-montagne", "Hotel de la Montagne", "1430 Rue de la Montagne, Montreal", 45.4985, -73.5775, new [] { 1 }, 4.2f, 3, "+1 514-555-0101", new [] { (1600, 1200, "Hotel de la Montagne"), (800, 600, "A guest") }),
@@ -80,7 +82,7 @@ namespace Android.Gms.Location.Places {
 		}
 
 		static List<JvmObject> Predict (string query, JvmObject bounds) =>
-			places.Select (p => (place: p, matches: Matches (p.Name + ", " + p.Address, query ?? "")))
+			places.Select (p => (place: p, matches: Matches (p.FullText, query ?? "")))
 				.Where (x => x.matches != null)
 				.OrderBy (x => bounds == null || Inside (bounds, x.place) ? 0 : 1)
 				.Select (x => Entity ("AutocompletePredictionEntity", x)).ToList ();
@@ -96,7 +98,7 @@ namespace Android.Gms.Location.Places {
 			if (top == null)
 				Jvm.Call (listener, "onError", "(L" + Status + ";)V", Jvm.New (Status, "(I)V", Error));
 			else
-				Jvm.Call (listener, "onPlaceSelected", "(L" + Pkg + "Place;)V", Entity ("PlaceEntity", (((PlaceData, List<(int, int)>)) top.Value).Item1));
+				Jvm.Call (listener, "onPlaceSelected", "(L" + Pkg + "Place;)V", Entity ("PlaceEntity", Prediction (top).place));
 		}
 
 		static void Define ()
@@ -137,8 +139,8 @@ namespace Android.Gms.Location.Places {
 				.Method ("getAttributions", "()" + Text, (self, a) => Jvm.String ((((int, int, string)) self.Value).Item3));
 			Jvm.Define (Pkg + "internal/AutocompletePredictionEntity", "java/lang/Object", Pkg + "AutocompletePrediction")
 				.Method ("getPlaceId", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.Id))
-				.Method ("getDescription", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.Name + ", " + Prediction (self).place.Address))
-				.Method ("getFullText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Name + ", " + Prediction (self).place.Address))
+				.Method ("getDescription", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.FullText))
+				.Method ("getFullText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.FullText))
 				.Method ("getPrimaryText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Name))
 				.Method ("getSecondaryText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Address))
 				.Method ("getMatchedSubstrings", "()Ljava/util/List;", (self, a) => List (Prediction (self).matches.Select (m => Entity ("SubstringEntity", m))));
@@ -192,19 +194,5 @@ namespace Android.Gms.Location.Places {
 		}
 
 		public static void Type (IJavaObject fragment, string text) => PlacesClasses.Type (Jvm.Deref (fragment.Handle), text);
-	}
-}
-
-namespace Android.Gms.Maps.Model {
-	public sealed partial class LatLng {
-		public LatLng (double latitude, double longitude) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLng", "(DD)V", latitude, longitude)), JniHandleOwnership.TransferLocalRef) {}
-
-		public double Latitude => (double) Jvm.Deref (Handle) ["latitude"];
-
-		public double Longitude => (double) Jvm.Deref (Handle) ["longitude"];
-	}
-
-	public sealed partial class LatLngBounds {
-		public LatLngBounds (LatLng southwest, LatLng northeast) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLngBounds", "(Lcom/google/android/gms/maps/model/LatLng;Lcom/google/android/gms/maps/model/LatLng;)V", Jvm.Deref (southwest.Handle), Jvm.Deref (northeast.Handle))), JniHandleOwnership.TransferLocalRef) {}
 	}
 }

@@ -154,12 +154,20 @@ namespace Android.Gms.Common.Data {
 
 namespace Android.Gms.Maps.Model {
 	[Register ("com/google/android/gms/maps/model/LatLng", DoNotGenerateAcw=true)]
-	public sealed partial class LatLng : Java.Lang.Object {
+	public sealed class LatLng : Java.Lang.Object {
 		public LatLng (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public LatLng (double latitude, double longitude) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLng", "(DD)V", latitude, longitude)), JniHandleOwnership.TransferLocalRef) {}
+
+		public double Latitude => (double) Jvm.Deref (Handle) ["latitude"];
+
+		public double Longitude => (double) Jvm.Deref (Handle) ["longitude"];
 	}
 
 	[Register ("com/google/android/gms/maps/model/LatLngBounds", DoNotGenerateAcw=true)]
-	public sealed partial class LatLngBounds : Java.Lang.Object {
+	public sealed class LatLngBounds : Java.Lang.Object {
 		public LatLngBounds (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public LatLngBounds (LatLng southwest, LatLng northeast) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLngBounds", "(Lcom/google/android/gms/maps/model/LatLng;Lcom/google/android/gms/maps/model/LatLng;)V", Jvm.Deref (southwest.Handle), Jvm.Deref (northeast.Handle))), JniHandleOwnership.TransferLocalRef) {}
 	}
 }
