@@ -41,6 +41,8 @@ namespace Start
                     var n = args.Skip(1).Select(a => double.Parse(a, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
                     foreach (var line in StreetView.Run(n[0], n[1], (float)n[2], (float)n[3], (float)n[4], (int)n[5], (int)n[6]))
                         Console.WriteLine(line);
+                    foreach (var line in StreetView.RunOnView(n[0], n[1], (float)n[2], (float)n[3], (float)n[4], (int)n[5], (int)n[6]))
+                        Console.WriteLine(line);
                     return 0;
                 case "collect":
                     foreach (var line in Collector.Collect(args[1], args[2], args[3], args.Length > 4 && args[4] == "stop"))

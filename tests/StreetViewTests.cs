@@ -31,5 +31,27 @@ namespace Tests
             Assert.Equal(new[] { "first" }, seen);
             Assert.Equal("second", panorama.Location.PanoId);
         }
+
+        [Fact]
+        public void PausedViewSendsNoEventsUntilItResumes()
+        {
+            var events = Start.StreetView.RunOnView(1, 2, 0, 0, 0, 500, 500);
+            var resumed = events.IndexOf("view resumed");
+            Assert.DoesNotContain(events.GetRange(0, resumed), e => e.StartsWith("location") || e.StartsWith("camera") || e.StartsWith("click"));
+            Assert.Contains(events.GetRange(resumed, events.Count - resumed), e => e.StartsWith("click"));
+            Assert.EndsWith("contents 0", events[events.Count - 1]);
+        }
+
+        [Fact]
+        public void BearingsWrapAndEqualOrientationsGiveEqualPoints()
+        {
+            var panorama = StreetViewPanoramaFragment.NewInstance().StreetViewPanorama;
+            panorama.AnimateTo(new StreetViewPanoramaCamera(1, 0, 0), 0);
+            Assert.Equal(337.5f, panorama.PointToOrientation(new Android.Graphics.Point(0, 500)).Bearing);
+            var below = panorama.OrientationToPoint(new StreetViewPanoramaOrientation(-5, -5));
+            var wrapped = panorama.OrientationToPoint(new StreetViewPanoramaOrientation(-5, 355));
+            Assert.Equal((below.X, below.Y), (wrapped.X, wrapped.Y));
+            Assert.Equal(389, below.X);
+        }
     }
 }

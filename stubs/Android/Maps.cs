@@ -1,7 +1,8 @@
 // Stand-in for the m4b Maps SDK's Street View (not the real SDK; no imagery, no renderer): the Java classes of the
-// panorama, its fragment, options and model types in the in-memory VM, and the managed model host types. The
-// panorama keeps a location and a camera, computes point/orientation conversions on a 1000x1000 view whose field
-// of view is 90 degrees at zoom 0 and halves with each zoom level, and calls its listeners with each change.
+// panorama, its fragment and view, options and model types in the in-memory VM, and the managed model host types.
+// The panorama keeps a location and a camera, computes point/orientation conversions on a 1000x1000 view whose
+// field of view is 90 degrees at zoom 0 and halves with each zoom level (bearings wrapped into 0-360, tilts kept
+// within -90..90), and calls its listeners with each change, except while its view is paused or destroyed.
 using System;
 using Android.Runtime;
 
@@ -26,7 +27,7 @@ namespace Google.Android.M4b.Maps {
 
 		static object Notify (JvmObject panorama, string listener, string method, string sig, JvmObject value)
 		{
-			if (panorama [listener] is JvmObject l)
+			if (panorama [listener] is JvmObject l && !(panorama ["paused"] is true))
 				Jvm.Call (l, method, sig, value);
 			return null;
 		}
@@ -36,6 +37,10 @@ namespace Google.Android.M4b.Maps {
 			panorama ["location"] = Jvm.New (Model + "StreetViewPanoramaLocation", "(L" + Model + "LatLng;Ljava/lang/String;)V", position, Jvm.String (panoId));
 			return Notify (panorama, "changeListener", "onStreetViewPanoramaChange", "(" + LocationSig + ")V", (JvmObject) panorama ["location"]);
 		}
+
+		static float Bearing (double degrees) => (float) (((degrees % 360) + 360) % 360);
+
+		static float Tilt (double degrees) => (float) Math.Clamp (degrees, -90, 90);
 
 		static string PanoId (JvmObject latLng) => FormattableString.Invariant ($"pano:{(double) latLng ["latitude"]:0.######},{(double) latLng ["longitude"]:0.######}");
 
@@ -53,7 +58,7 @@ namespace Google.Android.M4b.Maps {
 				Jvm.Define (Maps + "StreetViewPanorama$OnStreetViewPanorama" + listener + "Listener");
 
 			var panorama = Jvm.Define (Maps + "StreetViewPanorama")
-				.Field ("location", LocationSig).Field ("camera", CameraSig)
+				.Field ("location", LocationSig).Field ("paused", "Z").Field ("camera", CameraSig)
 				.Field ("changeListener", "Ljava/lang/Object;").Field ("cameraChangeListener", "Ljava/lang/Object;").Field ("clickListener", "Ljava/lang/Object;")
 				.Method ("<init>", "()V", (self, a) => { self ["camera"] = Jvm.New (Model + "StreetViewPanoramaCamera", "(FFF)V", 0f, 0f, 0f); return null; })
 				.Method ("getLocation", "()" + LocationSig, (self, a) => self ["location"])
@@ -70,16 +75,16 @@ namespace Google.Android.M4b.Maps {
 					var degreesPerPixel = FieldOfView (camera) / ViewSize;
 					var point = (JvmObject) a [0];
 					return Jvm.New (Model + "StreetViewPanoramaOrientation", "(FF)V",
-						(float) camera ["tilt"] - ((int) point ["y"] - ViewSize / 2) * degreesPerPixel,
-						(float) camera ["bearing"] + ((int) point ["x"] - ViewSize / 2) * degreesPerPixel);
+						Tilt ((float) camera ["tilt"] - ((int) point ["y"] - ViewSize / 2) * degreesPerPixel),
+						Bearing ((float) camera ["bearing"] + ((int) point ["x"] - ViewSize / 2) * degreesPerPixel));
 				})
 				.Method ("orientationToPoint", "(" + OrientationSig + ")Landroid/graphics/Point;", (self, a) => {
 					var camera = (JvmObject) self ["camera"];
 					var pixelsPerDegree = ViewSize / FieldOfView (camera);
 					var orientation = (JvmObject) a [0];
 					return Jvm.New ("android/graphics/Point", "(II)V",
-						(int) Math.Round (ViewSize / 2 + ((float) orientation ["bearing"] - (float) camera ["bearing"]) * pixelsPerDegree),
-						(int) Math.Round (ViewSize / 2 - ((float) orientation ["tilt"] - (float) camera ["tilt"]) * pixelsPerDegree));
+						(int) Math.Round (ViewSize / 2 + (Bearing ((float) orientation ["bearing"] - (float) camera ["bearing"] + 180) - 180) * pixelsPerDegree),
+						(int) Math.Round (ViewSize / 2 - (Tilt ((float) orientation ["tilt"]) - (float) camera ["tilt"]) * pixelsPerDegree));
 				})
 				.Method ("setOnStreetViewPanoramaChangeListener", "(L" + Maps + "StreetViewPanorama$OnStreetViewPanoramaChangeListener;)V", Setter ("changeListener"))
 				.Method ("setOnStreetViewPanoramaCameraChangeListener", "(L" + Maps + "StreetViewPanorama$OnStreetViewPanoramaCameraChangeListener;)V", Setter ("cameraChangeListener"))
@@ -98,6 +103,28 @@ namespace Google.Android.M4b.Maps {
 				.Method ("<init>", "()V", (self, a) => { self ["panorama"] = Jvm.New (Maps + "StreetViewPanorama"); return null; })
 				.Method ("getStreetViewPanorama", "()L" + Maps + "StreetViewPanorama;", (self, a) => self ["panorama"])
 				.Method ("newInstance", "()L" + Maps + "StreetViewPanoramaFragment;", (self, a) => Jvm.New (Maps + "StreetViewPanoramaFragment"));
+
+			JvmBody pause (bool paused) => (self, a) => { ((JvmObject) self ["panorama"]) ["paused"] = paused; return null; };
+			Jvm.Define (Maps + "StreetViewPanoramaView", "android/widget/FrameLayout").Field ("panorama", "L" + Maps + "StreetViewPanorama;")
+				.Method ("<init>", "(Landroid/content/Context;)V", (self, a) => { self ["panorama"] = Jvm.New (Maps + "StreetViewPanorama"); return null; })
+				.Method ("getStreetViewPanorama", "()L" + Maps + "StreetViewPanorama;", (self, a) => self ["panorama"])
+				.Method ("onResume", "()V", pause (false))
+				.Method ("onPause", "()V", pause (true))
+				.Method ("onDestroy", "()V", pause (true))
+				.Method ("onLowMemory", "()V", (self, a) => null);
+
+			// A new options object has no value set: its getters answer null.
+			var options = Jvm.Define (Maps + "StreetViewPanoramaOptions", "java/lang/Object", "android/os/Parcelable")
+				.Method ("<init>", "()V", (self, a) => null)
+				.Method ("describeContents", "()I", (self, a) => 0);
+			foreach (var getter in new [] { "PanningGesturesEnabled()Ljava/lang/Boolean;", "PanoramaId()Ljava/lang/String;", "Position()L" + Model + "LatLng;",
+					"Radius()Ljava/lang/Integer;", "StreetNamesEnabled()Ljava/lang/Boolean;", "StreetViewPanoramaCamera()" + CameraSig,
+					"UseViewLifecycleInFragment()Ljava/lang/Boolean;", "UserNavigationEnabled()Ljava/lang/Boolean;", "ZoomGesturesEnabled()Ljava/lang/Boolean;" }) {
+				var field = getter.Substring (0, getter.IndexOf ('('));
+				options.Field (field, getter.Substring (getter.IndexOf (')') + 1)).Method ("get" + field, getter.Substring (field.Length), (self, a) => self [field]);
+			}
+			options.Field ("CREATOR", "L" + Maps + "StreetViewPanoramaOptionsCreator;", true,
+				new JvmObject (Jvm.Define (Maps + "StreetViewPanoramaOptionsCreator", "java/lang/Object", "android/os/Parcelable$Creator")));
 		}
 	}
 
@@ -148,8 +175,12 @@ namespace Google.Android.M4b.Maps.Model {
 }
 
 namespace Google.Android.M4b.Maps {
-	/// <summary>The device's part: a finger tapping the panorama's view at a point.</summary>
+	/// <summary>The device's part: a finger tapping the panorama's view at a point, and the host's layout inflater
+	/// making the Java view of a StreetViewPanoramaView element (a local reference for the binding to wrap).</summary>
 	public static class StreetViewScreen {
+		public static IntPtr InflateView () =>
+			Jvm.NewRef (Jvm.New ("com/google/android/m4b/maps/StreetViewPanoramaView", "(Landroid/content/Context;)V", new object [] { null }));
+
 		public static void Tap (IJavaObject panorama, int x, int y) =>
 			Jvm.Call (Jvm.Deref (panorama.Handle), "tap", "(Landroid/graphics/Point;)V", Jvm.New ("android/graphics/Point", "(II)V", x, y));
 	}
