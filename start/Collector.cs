@@ -1,5 +1,6 @@
 // The start's part for 001: a device-data collection through the collector binding, reported to a managed listener.
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using DeviceCollectorBindingsAndroid;
 
@@ -27,15 +28,21 @@ namespace Start
 
     public static class Collector
     {
-        /// <summary>Collects for the merchant and session, posting to the collector URL; with stop, stops it at once.</summary>
-        public static List<string> Collect(string merchantId, string sessionId, string collectorUrl, bool stop)
+        /// <summary>Collects for the merchant and session, posting to the collector URL, within the timeout when one
+        /// is given and without the skipped collectors; with stop, stops it at once.</summary>
+        public static List<string> Collect(string merchantId, string sessionId, string collectorUrl, bool stop, long? timeoutMillis = null, params string[] skip)
         {
             var listener = new CollectorListener();
             var collector = new DeviceCollector(new Android.App.Activity());
             collector.SetMerchantId(merchantId);
             collector.SetCollectorUrl(collectorUrl);
             collector.SetStatusListener(listener);
-            collector.Collect(sessionId);
+            if (skip.Length > 0)
+                collector.SkipCollectors(Java.Util.EnumSet.Of(skip.Select(Com.Devicecollector.Collectors.CollectorEnum.ValueOf).ToArray()));
+            if (timeoutMillis.HasValue)
+                collector.Collect(sessionId, timeoutMillis.Value);
+            else
+                collector.Collect(sessionId);
             if (stop)
                 listener.Received.Add("stopNow: " + collector.StopNow());
             listener.Finished.Wait(5000);

@@ -9,6 +9,24 @@ namespace Start
     {
         public static int Main(string[] args)
         {
+            try
+            {
+                return Run(args);
+            }
+            catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException || e is OverflowException || e is Java.Lang.IllegalArgumentException)
+            {
+                return Usage();
+            }
+        }
+
+        static int Usage()
+        {
+            Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] [timeout=<ms>] [skip=<collector,...>] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
+            return 2;
+        }
+
+        static int Run(string[] args)
+        {
             var job = args.Length > 0 ? args[0] : "plugins";
             switch (job)
             {
@@ -45,7 +63,10 @@ namespace Start
                         Console.WriteLine(line);
                     return 0;
                 case "collect":
-                    foreach (var line in Collector.Collect(args[1], args[2], args[3], args.Length > 4 && args[4] == "stop"))
+                    var options = args.Skip(4).ToList();
+                    var timeout = options.FirstOrDefault(o => o.StartsWith("timeout="));
+                    var skip = options.FirstOrDefault(o => o.StartsWith("skip="));
+                    foreach (var line in Collector.Collect(args[1], args[2], args[3], options.Contains("stop"), timeout == null ? null : long.Parse(timeout.Substring(8)), skip == null ? new string[0] : skip.Substring(5).Split(',')))
                         Console.WriteLine("listener got: " + line);
                     return 0;
                 case "nearby-messages":
@@ -76,8 +97,7 @@ namespace Start
                     Print(Places.Pick(args[1], Bounds(args.Skip(2))));
                     return 0;
                 default:
-                    Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
-                    return 2;
+                    return Usage();
             }
         }
 

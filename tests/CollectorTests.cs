@@ -1,3 +1,4 @@
+using DeviceCollectorBindingsAndroid;
 using Xunit;
 
 namespace Tests
@@ -24,6 +25,22 @@ namespace Tests
         public void StopNowCancelsARunningCollection()
         {
             Assert.Equal(new[] { "start", "error MERCHANT_CANCELLED", "stopNow: True" }, Start.Collector.Collect("123456", "sess_1", Url, true));
+        }
+
+        [Fact]
+        public void CollectorsRunWithinTheTimeoutUnlessSkipped()
+        {
+            Assert.Equal("error RUNTIME_FAILURE: collection timed out after 150 ms", Start.Collector.Collect("123456", "sess_1", Url, false, 150)[1]);
+            Assert.Equal("success", Start.Collector.Collect("123456", "sess_1", Url, false, 150, "DEVICE", "NETWORK")[1]);
+        }
+
+        [Fact]
+        public void ErrorCodesAreOneObjectEachAndAnUnknownNameFails()
+        {
+            var code = DeviceCollector.ErrorCode.ValueOf("INVALID_URL");
+            Assert.Same(DeviceCollector.ErrorCode.InvalidUrl, code);
+            Assert.Same(code, DeviceCollector.ErrorCode.Values()[2]);
+            Assert.Throws<Java.Lang.IllegalArgumentException>(() => DeviceCollector.ErrorCode.ValueOf("NO_SUCH_CODE"));
         }
     }
 }

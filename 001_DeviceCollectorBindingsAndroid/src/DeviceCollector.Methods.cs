@@ -36,6 +36,29 @@ namespace DeviceCollectorBindingsAndroid {
 		[Register ("collect", "(Ljava/lang/String;)V", "")]
 		public void Collect (string sessionId) => CallWithString (ref id_collect_Ljava_lang_String_, "collect", sessionId);
 
+		[Register ("collect", "(Ljava/lang/String;J)V", "")]
+		public unsafe void Collect (string sessionId, long timeoutMillis)
+		{
+			if (id_collect_Ljava_lang_String_J == IntPtr.Zero)
+				id_collect_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "collect", "(Ljava/lang/String;J)V");
+			IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_sessionId);
+			__args [1] = new JValue (timeoutMillis);
+			JNIEnv.CallVoidMethod (Handle, id_collect_Ljava_lang_String_J, __args);
+			JNIEnv.DeleteLocalRef (native_sessionId);
+		}
+
+		[Register ("skipCollectors", "(Ljava/util/EnumSet;)V", "")]
+		public unsafe void SkipCollectors (global::Java.Util.EnumSet collectors)
+		{
+			if (id_skipCollectors_Ljava_util_EnumSet_ == IntPtr.Zero)
+				id_skipCollectors_Ljava_util_EnumSet_ = JNIEnv.GetMethodID (class_ref, "skipCollectors", "(Ljava/util/EnumSet;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (collectors);
+			JNIEnv.CallVoidMethod (Handle, id_skipCollectors_Ljava_util_EnumSet_, __args);
+		}
+
 		[Register ("setCollectorUrl", "(Ljava/lang/String;)V", "")]
 		public void SetCollectorUrl (string url) => CallWithString (ref id_setCollectorUrl_Ljava_lang_String_, "setCollectorUrl", url);
 

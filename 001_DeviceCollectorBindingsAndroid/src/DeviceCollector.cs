@@ -173,10 +173,25 @@ namespace DeviceCollectorBindingsAndroid {
 					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/devicecollector/DeviceCollector$ErrorCode;");
 				try {
 					// The Java values() array arrives as a local reference. GetArray takes
-					// ownership of it and copies each element into an ErrorCode wrapper, so the
+					// ownership of it and returns each element's ErrorCode peer, so the
 					// returned C# array does not depend on that reference.
 					return (global::DeviceCollectorBindingsAndroid.DeviceCollector.ErrorCode[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::DeviceCollectorBindingsAndroid.DeviceCollector.ErrorCode));
 				} finally {
+				}
+			}
+
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DeviceCollector$ErrorCode;", "")]
+			public static unsafe global::DeviceCollectorBindingsAndroid.DeviceCollector.ErrorCode ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/devicecollector/DeviceCollector$ErrorCode;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::DeviceCollectorBindingsAndroid.DeviceCollector.ErrorCode> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 

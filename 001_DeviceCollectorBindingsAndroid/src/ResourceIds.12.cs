@@ -109,6 +109,7 @@ namespace DeviceCollectorBindingsAndroid
 			/// however many fields are touched. "R$layout" is the JNI name of the nested layout
 			/// class inside the library's R class.
 			/// </summary>
+			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/devicecollector/R$layout", ref java_class_handle);

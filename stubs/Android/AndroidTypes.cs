@@ -19,6 +19,7 @@ namespace Android.Runtime {
 			Jvm.Define ("android/content/Context");
 			Jvm.Define ("android/app/Activity", "android/content/Context").Method ("<init>", "()V", (self, a) => null);
 			Jvm.Define ("java/util/HashSet");
+			Jvm.Define ("java/util/EnumSet");
 			Jvm.Define ("java/util/ArrayList");
 			Jvm.Define ("java/lang/Boolean");
 			Jvm.Define ("java/lang/Integer");

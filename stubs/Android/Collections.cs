@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 
 namespace Android.Runtime {
 
@@ -48,5 +49,16 @@ namespace Android.Runtime {
 	public static class JavaArray<T> {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : ((T[]) JNIEnv.GetArray (handle, transfer, typeof (T))).ToList ();
+	}
+}
+
+namespace Java.Util {
+	/// <summary>A set of enum constants, made from its elements.</summary>
+	[Register ("java/util/EnumSet", DoNotGenerateAcw=true)]
+	public class EnumSet : Java.Lang.Object {
+		public EnumSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static EnumSet Of (params Java.Lang.Enum[] elements) =>
+			new EnumSet (JavaCollection.ToHandle ("java/util/EnumSet", elements), JniHandleOwnership.TransferLocalRef);
 	}
 }

@@ -212,7 +212,8 @@ namespace Android.Runtime {
 			if (a is JvmObject[] objects) {
 				a = Array.CreateInstance (element_type, objects.Length);
 				for (int i = 0; i < objects.Length; i++)
-					a.SetValue (Java.Lang.Object.GetObject (Jvm.NewRef (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
+					a.SetValue (element_type.IsInstanceOfType (objects [i]?.Peer) ? objects [i].Peer
+						: objects [i] == null ? null : Java.Lang.Object.GetObject (Jvm.NewRef (objects [i]), JniHandleOwnership.TransferLocalRef, element_type), i);
 			}
 			if (transfer != JniHandleOwnership.DoNotTransfer)
 				Jvm.DeleteRef (array_ptr);

@@ -121,6 +121,10 @@ namespace Java.Lang {
 		public NullPointerException (string message) : base (message) {}
 	}
 
+	public class IllegalArgumentException : Exception {
+		public IllegalArgumentException (string message) : base (message) {}
+	}
+
 	public class Error : Throwable {
 		public Error (string message) : base (message) {}
 	}
