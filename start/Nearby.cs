@@ -31,27 +31,62 @@ namespace Start
             public override void OnLost(Message message) => events.Add($"{name} lost {Text(message.GetContent())}");
         }
 
-        /// <summary>One device publishes the texts with a broadcast-only strategy; a subscriber with the default
-        /// strategy hears them, one that only broadcasts does not. The first text is then unpublished, and after
-        /// the default subscriber unsubscribes the rest go without its hearing.</summary>
+        class Expiry : SubscribeCallback
+        {
+            public readonly System.Threading.ManualResetEventSlim Expired = new System.Threading.ManualResetEventSlim();
+            public override void OnExpired() => Expired.Set();
+        }
+
+        class PublicationExpiry : PublishCallback
+        {
+            readonly List<string> events;
+            public PublicationExpiry(List<string> events) => this.events = events;
+            public override void OnExpired() => events.Add("publication expired");
+        }
+
+        class Permission : StatusCallback
+        {
+            readonly List<string> events;
+            public Permission(List<string> events) => this.events = events;
+            public override void OnPermissionChanged(bool permissionGranted) => events.Add("permission granted: " + permissionGranted);
+        }
+
+        /// <summary>A message of the text; "type:content" is a message of that type in the booking namespace.</summary>
+        static Message Of(string text) => text.Contains(':')
+            ? new Message(Encoding.UTF8.GetBytes(text.Substring(text.IndexOf(':') + 1)), "booking", text.Substring(0, text.IndexOf(':')))
+            : new Message(Encoding.UTF8.GetBytes(text));
+
+        /// <summary>One device publishes the texts with a broadcast-only strategy. A subscriber with the default
+        /// strategy hears them, one that only broadcasts does not, and one whose filter takes booking offers hears
+        /// only those. A message published for one second is lost when it expires, and a subscription for two
+        /// seconds ends. The first text is then unpublished, and after the default subscriber unsubscribes the rest
+        /// go without its hearing. While the user takes back the publisher's permission, publishing fails.</summary>
         public static List<string> Messages(params string[] texts)
         {
             var events = new List<string>();
             IMessages messages = NearbyClass.Messages;
-            GoogleApiClient publisher = new GoogleApiClient(), scanning = new GoogleApiClient(), broadcasting = new GoogleApiClient();
+            GoogleApiClient publisher = new GoogleApiClient(), scanning = new GoogleApiClient(), broadcasting = new GoogleApiClient(), filtering = new GoogleApiClient();
             var broadcastOnly = new Strategy.Builder().SetDiscoveryMode(Strategy.DiscoveryModeBroadcast).Build();
             var heard = new Subscriber("default", events);
             var unheard = new Subscriber("broadcast-only", events);
-#pragma warning disable CS0618 // the strategy overloads are deprecated, the options ones need builders the stand-in has not
-            messages.Subscribe(scanning, heard, Strategy.Default);
+            var offers = new Subscriber("offers", events);
+#pragma warning disable CS0618 // the strategy overloads are deprecated
+            messages.Subscribe(scanning, heard);
             messages.Subscribe(broadcasting, unheard, broadcastOnly);
+            messages.Subscribe(filtering, offers, Strategy.Default, new MessageFilter.Builder().IncludeNamespacedType("booking", "offer").Build());
             var published = new List<Message>();
             foreach (var text in texts)
             {
-                published.Add(new Message(Encoding.UTF8.GetBytes(text)));
+                published.Add(Of(text));
                 messages.Publish(publisher, published[published.Count - 1], broadcastOnly);
             }
 #pragma warning restore CS0618
+            var expiry = new Expiry();
+            var brief = new Message(Encoding.UTF8.GetBytes("brief"));
+            messages.Publish(publisher, brief, new PublishOptions.Builder().SetStrategy(new Strategy.Builder().SetTtlSeconds(1).Build()).SetCallback(new PublicationExpiry(events)).Build());
+            messages.Subscribe(new GoogleApiClient(), new Subscriber("brief", events), new SubscribeOptions.Builder().SetStrategy(new Strategy.Builder().SetTtlSeconds(2).Build()).SetCallback(expiry).Build());
+            if (expiry.Expired.Wait(5000))
+                events.Add("subscription expired");
             for (int i = 0; i < published.Count; i++)
             {
                 if (i == 1)
@@ -59,6 +94,45 @@ namespace Start
                 messages.Unpublish(publisher, published[i]);
             }
             messages.Unsubscribe(broadcasting, unheard);
+            messages.Unsubscribe(filtering, offers);
+
+            var permission = new Permission(events);
+            messages.RegisterStatusCallback(publisher, permission);
+            NearbyUser.SetPermission(publisher, false);
+            events.Add("permission status " + messages.GetPermissionStatus(publisher).Await().Status.StatusCode);
+            events.Add("publish status " + messages.Publish(publisher, brief).Await().Status.StatusCode);
+            NearbyUser.SetPermission(publisher, true);
+            messages.UnregisterStatusCallback(publisher, permission);
+            NearbyUser.SetPermission(publisher, false);
+            return events;
+        }
+
+        /// <summary>Background subscriptions: two devices subscribe with a PendingIntent, one with options whose filter
+        /// takes booking offers; the app's receiver of each hands the intents to a listener through HandleIntent. A
+        /// third device publishes the texts and unpublishes the first; after both unsubscribe, a last text goes unheard.</summary>
+        public static List<string> Background(params string[] texts)
+        {
+            var events = new List<string>();
+            IMessages messages = NearbyClass.Messages;
+            GoogleApiClient publisher = new GoogleApiClient(), all = new GoogleApiClient(), offers = new GoogleApiClient();
+            var allIntent = new Android.App.PendingIntent(intent => messages.HandleIntent(intent, new Subscriber("background", events)));
+            var offersIntent = new Android.App.PendingIntent(intent => messages.HandleIntent(intent, new Subscriber("background offers", events)));
+            messages.Subscribe(all, allIntent);
+            messages.Subscribe(offers, offersIntent, new SubscribeOptions.Builder().SetFilter(new MessageFilter.Builder().IncludeNamespacedType("booking", "offer").Build()).Build());
+            var published = new List<Message>();
+            foreach (var text in texts)
+            {
+                published.Add(Of(text));
+                messages.Publish(publisher, published[published.Count - 1]);
+            }
+            if (published.Count > 0)
+                messages.Unpublish(publisher, published[0]);
+            messages.Unsubscribe(all, allIntent);
+            messages.Unsubscribe(offers, offersIntent);
+            var last = Of("unheard");
+            messages.Publish(publisher, last);
+            messages.Unpublish(publisher, last);
+            published.ForEach(m => messages.Unpublish(publisher, m));
             return events;
         }
 
@@ -66,14 +140,14 @@ namespace Start
         {
             public GoogleApiClient Client = new GoogleApiClient();
             public readonly List<string> Events;
-            public string Found;
+            public string Found, Remote;
             public bool Accept;
 
             public Endpoint(List<string> events) => Events = events;
 
             public void OnConnectionRequest(string remoteEndpointId, string remoteDeviceId, string remoteEndpointName, byte[] payload)
             {
-                Events.Add($"request from {remoteEndpointName}: {Text(payload)}");
+                Events.Add($"request from {remoteEndpointName}: {Text(payload)}" + (remoteEndpointId + " on " + remoteDeviceId == Remote ? " (the discoverer's endpoint and device)" : ""));
                 var result = Accept ? NearbyClass.Connections.AcceptConnectionRequest(Client, remoteEndpointId, Encoding.UTF8.GetBytes("welcome"), this)
                     : NearbyClass.Connections.RejectConnectionRequest(Client, remoteEndpointId);
                 Events.Add((Accept ? "accepted" : "rejected") + " status " + result.Await().Status.StatusCode);
@@ -105,6 +179,7 @@ namespace Start
             var advertiser = new Endpoint(events) { Accept = accept };
             var discoverer = new Endpoint(events);
             var advertising = (IConnectionsStartAdvertisingResult)connections.StartAdvertising(advertiser.Client, name, null, 0, advertiser).Await();
+            advertiser.Remote = connections.GetLocalEndpointId(discoverer.Client) + " on " + connections.GetLocalDeviceId(discoverer.Client);
             events.Add($"advertising as {advertising.LocalEndpointName} status {advertising.Status.StatusCode}");
             connections.StartDiscovery(discoverer.Client, "booking", 0, discoverer);
             var sent = connections.SendConnectionRequest(discoverer.Client, "guest", discoverer.Found, Encoding.UTF8.GetBytes("hello"), discoverer, discoverer);
@@ -114,8 +189,15 @@ namespace Start
                     connections.SendReliableMessage(discoverer.Client, discoverer.Found, Encoding.UTF8.GetBytes(texts[i]));
                 else
                     connections.SendUnreliableMessage(discoverer.Client, discoverer.Found, Encoding.UTF8.GetBytes(texts[i]));
+            var everyone = new List<string> { discoverer.Found, "endpoint-unknown" };
+            connections.SendReliableMessage(discoverer.Client, everyone, Encoding.UTF8.GetBytes("to all"));
+            connections.SendUnreliableMessage(discoverer.Client, everyone, Encoding.UTF8.GetBytes("to all"));
+            connections.DisconnectFromEndpoint(discoverer.Client, discoverer.Found);
+            connections.SendReliableMessage(discoverer.Client, discoverer.Found, Encoding.UTF8.GetBytes("after disconnecting"));
             connections.StopAdvertising(advertiser.Client);
             connections.StopDiscovery(discoverer.Client, "booking");
+            connections.StopAllEndpoints(advertiser.Client);
+            connections.StopAllEndpoints(discoverer.Client);
             return events;
         }
     

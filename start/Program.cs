@@ -21,7 +21,7 @@ namespace Start
 
         static int Usage()
         {
-            Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] [timeout=<ms>] [skip=<collector,...>] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
+            Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] [timeout=<ms>] [skip=<collector,...>] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-background <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
             return 2;
         }
 
@@ -72,6 +72,9 @@ namespace Start
                 case "nearby-messages":
                     foreach (var line in Nearby.Messages(args.Skip(1).ToArray()))
                         Console.WriteLine(line);
+                    return 0;
+                case "nearby-background":
+                    Print(Nearby.Background(args.Skip(1).ToArray()));
                     return 0;
                 case "nearby-connect":
                     foreach (var line in Nearby.Connect(args[1], args[2] == "accept", args.Skip(3).ToArray()))

@@ -17,6 +17,13 @@ namespace Android.Runtime {
 				.Method ("getMessage", "()Ljava/lang/String;", (self, a) => self ["message"]);
 			Jvm.Define ("java/lang/Exception", "java/lang/Throwable");
 			Jvm.Define ("android/content/Context");
+			// An intent's extras, by key; a PendingIntent sends intents to the app component behind it (a managed receiver).
+			Jvm.Define ("android/content/Intent").Method ("<init>", "()V", (self, a) => { self.Value = new System.Collections.Generic.Dictionary<string, object> (); return null; });
+			Jvm.Define ("android/app/PendingIntent")
+				.Method ("send", "(Landroid/content/Context;ILandroid/content/Intent;)V", (self, a) => {
+					((Action<Android.Content.Intent>) self.Value) (new Android.Content.Intent (Jvm.NewRef ((JvmObject) a [2]), JniHandleOwnership.TransferLocalRef));
+					return null;
+				});
 			Jvm.Define ("android/app/Activity", "android/content/Context").Method ("<init>", "()V", (self, a) => null);
 			Jvm.Define ("java/util/HashSet");
 			Jvm.Define ("java/util/EnumSet");

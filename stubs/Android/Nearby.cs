@@ -25,8 +25,19 @@ namespace Android.Gms.Nearby {
 		const int Error = 13, ConnectionRejected = 8004;
 		const int Broadcast = 1, Scan = 2;
 
-		static readonly List<(JvmObject client, JvmObject message, JvmObject strategy)> publications = new List<(JvmObject, JvmObject, JvmObject)> ();
-		static readonly List<(JvmObject client, JvmObject listener, JvmObject strategy)> subscriptions = new List<(JvmObject, JvmObject, JvmObject)> ();
+		// NearbyMessagesStatusCodes.APP_NOT_OPTED_IN; the stand-in's mediums: bit 1 BLE, bit 2 audio
+		const int NotOptedIn = 2802, BleMedium = 1, AudioMedium = 2;
+
+		/// <summary>A publication or subscription: its client, message or target (a MessageListener or a
+		/// PendingIntent), strategy, filter and options callback.</summary>
+		class Entry {
+			public JvmObject Client, Item, Strategy, Filter, Callback;
+		}
+
+		static readonly object sync = new object ();
+		static readonly List<Entry> publications = new List<Entry> ();
+		static readonly List<Entry> subscriptions = new List<Entry> ();
+		static readonly List<(JvmObject client, JvmObject callback)> statusCallbacks = new List<(JvmObject, JvmObject)> ();
 		static readonly Dictionary<string, (JvmObject client, JvmObject name, JvmObject listener)> advertisers = new Dictionary<string, (JvmObject, JvmObject, JvmObject)> ();
 		static readonly List<(JvmObject client, JvmObject serviceId, JvmObject listener)> discoverers = new List<(JvmObject, JvmObject, JvmObject)> ();
 		static readonly Dictionary<(string to, string from), (JvmObject callback, JvmObject listener)> requests = new Dictionary<(string, string), (JvmObject, JvmObject)> ();
@@ -39,21 +50,88 @@ namespace Android.Gms.Nearby {
 
 		static string Id (object client) => (string) ((JvmObject) client) ["endpointId"];
 
-		/// <summary>A publication is heard when one side broadcasts and the other scans.</summary>
+		static string Text (object javaString) => (string) ((JvmObject) javaString)?.Value;
+
+		/// <summary>A publication is heard when they share a medium and one side broadcasts while the other scans.</summary>
 		static bool Hears (JvmObject publisher, JvmObject subscriber)
 		{
 			int p = (int) publisher ["discoveryMode"], s = (int) subscriber ["discoveryMode"];
-			return (p & Broadcast) != 0 && (s & Scan) != 0 || (p & Scan) != 0 && (s & Broadcast) != 0;
+			return ((int) publisher ["mediums"] & (int) subscriber ["mediums"]) != 0
+				&& ((p & Broadcast) != 0 && (s & Scan) != 0 || (p & Scan) != 0 && (s & Broadcast) != 0);
 		}
 
-		static JvmObject NewStrategy (int discoveryMode, int distanceType, int ttlSeconds)
+		/// <summary>A subscription gets a publication of another client that it hears and whose namespace and type its
+		/// filter (if any) includes.</summary>
+		static bool Reaches (Entry publication, Entry subscription) =>
+			publication.Client != subscription.Client && Hears (publication.Strategy, subscription.Strategy)
+			&& (subscription.Filter == null || ((List<(string, string)>) subscription.Filter.Value).Contains ((Text (publication.Item ["namespace"]), Text (publication.Item ["type"]))));
+
+		/// <summary>Hands a found or lost message to a subscription: to its listener, or in an intent sent through its PendingIntent.</summary>
+		static void Deliver (Entry subscription, JvmObject message, bool found)
+		{
+			if (subscription.Item.Class.Name != "android/app/PendingIntent") {
+				Jvm.Call (subscription.Item, found ? "onFound" : "onLost", "(" + Message + ")V", message);
+				return;
+			}
+			var intent = Jvm.New ("android/content/Intent");
+			((Dictionary<string, object>) intent.Value) [found ? FoundExtra : LostExtra] = message;
+			Jvm.Call (subscription.Item, "send", "(Landroid/content/Context;ILandroid/content/Intent;)V", null, 0, intent);
+		}
+
+		const string FoundExtra = "nearby.messages.found", LostExtra = "nearby.messages.lost";
+
+		static JvmObject NewStrategy (int discoveryMode, int distanceType, int ttlSeconds, int mediums)
 		{
 			var strategy = new JvmObject (Jvm.FindClass (Strategy));
 			strategy ["discoveryMode"] = discoveryMode;
 			strategy ["distanceType"] = distanceType;
 			strategy ["ttlSeconds"] = ttlSeconds;
+			strategy ["mediums"] = mediums;
 			return strategy;
 		}
+
+		static JvmObject Permitted (JvmObject client) => client ["permissionDenied"] is true ? Done (NotOptedIn) : null;
+
+		/// <summary>Adds a publication or subscription, after checking its strategy, and ends it when its strategy's TTL
+		/// passes: a publication is then lost to its subscribers, and the options callback gets onExpired.</summary>
+		static JvmObject Add (List<Entry> entries, Entry entry)
+		{
+			if (entry.Client == null || entry.Item == null || entry.Strategy == null)
+				throw new Java.Lang.NullPointerException ("client, message, listener and strategy must not be null");
+			if (Permitted (entry.Client) is JvmObject denied)
+				return denied;
+			lock (sync) {
+				entries.Add (entry);
+				if (entries == publications)
+					subscriptions.FindAll (s => Reaches (entry, s)).ForEach (s => Deliver (s, entry.Item, true));
+				else
+					publications.FindAll (p => Reaches (p, entry)).ForEach (p => Deliver (entry, p.Item, true));
+			}
+			var ttl = (int) entry.Strategy ["ttlSeconds"];
+			if (ttl < int.MaxValue)
+				System.Threading.Tasks.Task.Delay (ttl * 1000).ContinueWith (t => {
+					if (Remove (entries, e => e == entry) && entry.Callback != null)
+						Jvm.Call (entry.Callback, "onExpired", "()V");
+				});
+			return Done ();
+		}
+
+		static bool Remove (List<Entry> entries, Predicate<Entry> match)
+		{
+			lock (sync) {
+				var removed = entries.FindAll (match);
+				foreach (var entry in removed) {
+					entries.Remove (entry);
+					if (entries == publications)
+						subscriptions.FindAll (s => Reaches (entry, s)).ForEach (s => Deliver (s, entry.Item, false));
+				}
+				return removed.Count > 0;
+			}
+		}
+
+		static JvmObject Option (object options, string field) => (JvmObject) ((JvmObject) options)? [field];
+
+		static JvmObject Default () => (JvmObject) Jvm.FindClass (Strategy).FindField ("DEFAULT").StaticValue;
 
 		static void Define ()
 		{
@@ -65,59 +143,125 @@ namespace Android.Gms.Nearby {
 			Jvm.Define ("com/google/android/gms/common/api/PendingResult").Field ("result", "Lcom/google/android/gms/common/api/Result;")
 				.Method ("<init>", "(Lcom/google/android/gms/common/api/Result;)V", (self, a) => self ["result"] = a [0])
 				.Method ("await", "()Lcom/google/android/gms/common/api/Result;", (self, a) => self ["result"]);
-			Jvm.Define ("com/google/android/gms/common/api/GoogleApiClient").Field ("endpointId", StringType).Field ("deviceId", StringType)
+			Jvm.Define ("com/google/android/gms/common/api/GoogleApiClient").Field ("endpointId", StringType).Field ("deviceId", StringType).Field ("permissionDenied", "Z")
 				.Method ("<init>", "()V", (self, a) => {
 					var n = System.Threading.Interlocked.Increment (ref devices);
 					self ["endpointId"] = "endpoint-" + n;
 					return self ["deviceId"] = "device-" + n;
+				})
+				// The device's user grants or takes back Nearby's permission: the client's status callbacks hear of it.
+				.Method ("setPermission", "(Z)V", (self, a) => {
+					self ["permissionDenied"] = !(bool) a [0];
+					statusCallbacks.FindAll (c => c.client == self).ForEach (c => Jvm.Call (c.callback, "onPermissionChanged", "(Z)V", a [0]));
+					return null;
 				});
 
-			Jvm.Define ("com/google/android/gms/nearby/messages/Message").Field ("content", "[B")
-				.Method ("<init>", "([B)V", (self, a) => self ["content"] = a [0])
-				.Method ("getContent", "()[B", (self, a) => self ["content"]);
+			Jvm.Define ("com/google/android/gms/nearby/messages/Message").Field ("content", "[B").Field ("namespace", StringType).Field ("type", StringType)
+				.Method ("<init>", "([B)V", (self, a) => { self ["namespace"] = self ["type"] = Jvm.String (""); return self ["content"] = a [0]; })
+				.Method ("<init>", "([B" + StringType + StringType + ")V", (self, a) => { self ["namespace"] = a [1]; self ["type"] = a [2]; return self ["content"] = a [0]; })
+				.Method ("getContent", "()[B", (self, a) => self ["content"])
+				.Method ("getNamespace", "()" + StringType, (self, a) => self ["namespace"])
+				.Method ("getType", "()" + StringType, (self, a) => self ["type"]);
 			Jvm.Define (Listener.Substring (1, Listener.Length - 2))
 				.Method ("onFound", "(" + Message + ")V", (self, a) => null)
 				.Method ("onLost", "(" + Message + ")V", (self, a) => null);
-			Jvm.Define (Strategy).Field ("discoveryMode", "I").Field ("distanceType", "I").Field ("ttlSeconds", "I");
-			Jvm.FindClass (Strategy)
-				.Field ("DEFAULT", "L" + Strategy + ";", true, NewStrategy (3, 0, 300))
-				.Field ("BLE_ONLY", "L" + Strategy + ";", true, NewStrategy (3, 0, 300));
-			Jvm.Define (Strategy + "$Builder").Field ("discoveryMode", "I").Field ("distanceType", "I").Field ("ttlSeconds", "I")
-				.Method ("<init>", "()V", (self, a) => { self ["discoveryMode"] = 3; self ["distanceType"] = 0; return self ["ttlSeconds"] = 300; })
-				.Method ("setDiscoveryMode", "(I)L" + Strategy + "$Builder;", (self, a) => { self ["discoveryMode"] = a [0]; return self; })
-				.Method ("setDistanceType", "(I)L" + Strategy + "$Builder;", (self, a) => { self ["distanceType"] = a [0]; return self; })
-				.Method ("setTtlSeconds", "(I)L" + Strategy + "$Builder;", (self, a) => { self ["ttlSeconds"] = a [0]; return self; })
-				.Method ("build", "()L" + Strategy + ";", (self, a) => NewStrategy ((int) self ["discoveryMode"], (int) self ["distanceType"], (int) self ["ttlSeconds"]));
+			Jvm.Define ("com/google/android/gms/nearby/messages/SubscribeCallback").Method ("<init>", "()V", (self, a) => null).Method ("onExpired", "()V", (self, a) => null);
+			Jvm.Define ("com/google/android/gms/nearby/messages/PublishCallback").Method ("<init>", "()V", (self, a) => null).Method ("onExpired", "()V", (self, a) => null);
+			Jvm.Define ("com/google/android/gms/nearby/messages/StatusCallback").Method ("<init>", "()V", (self, a) => null).Method ("onPermissionChanged", "(Z)V", (self, a) => null);
 
+			// A strategy, written to a parcel as its discovery mode, distance type, TTL and mediums in turn.
+			const string Parcel = "Landroid/os/Parcel;";
+			Jvm.Define (Strategy, "java/lang/Object", "android/os/Parcelable").Field ("discoveryMode", "I").Field ("distanceType", "I").Field ("ttlSeconds", "I").Field ("mediums", "I")
+				.Method ("describeContents", "()I", (self, a) => 0)
+				.Method ("zzEr", "()I", (self, a) => self ["ttlSeconds"])
+				.Method ("zzEs", "()I", (self, a) => self ["mediums"])
+				.Method ("writeToParcel", "(" + Parcel + "I)V", (self, a) => {
+					foreach (var field in new [] { "discoveryMode", "distanceType", "ttlSeconds", "mediums" })
+						Jvm.Call ((JvmObject) a [0], "writeInt", "(I)V", self [field]);
+					return null;
+				});
+			Jvm.FindClass (Strategy)
+				.Field ("DEFAULT", "L" + Strategy + ";", true, NewStrategy (3, 0, 300, BleMedium | AudioMedium))
+				.Field ("BLE_ONLY", "L" + Strategy + ";", true, NewStrategy (3, 0, 300, BleMedium))
+				.Field ("CREATOR", "Landroid/os/Parcelable$Creator;", true, new JvmObject (Jvm.Define (Strategy + "$Creator", "java/lang/Object", "android/os/Parcelable$Creator")
+					.Method ("createFromParcel", "(" + Parcel + ")Ljava/lang/Object;", (self, a) => {
+						int Read () => (int) Jvm.Call ((JvmObject) a [0], "readInt", "()I");
+						return NewStrategy (Read (), Read (), Read (), Read ());
+					})));
+			JvmBody set (string field) => (self, a) => { self [field] = a [0]; return self; };
+			Jvm.Define (Strategy + "$Builder").Field ("discoveryMode", "I").Field ("distanceType", "I").Field ("ttlSeconds", "I").Field ("mediums", "I")
+				.Method ("<init>", "()V", (self, a) => { self ["discoveryMode"] = 3; self ["distanceType"] = 0; self ["mediums"] = BleMedium | AudioMedium; return self ["ttlSeconds"] = 300; })
+				.Method ("setDiscoveryMode", "(I)L" + Strategy + "$Builder;", set ("discoveryMode"))
+				.Method ("setDistanceType", "(I)L" + Strategy + "$Builder;", set ("distanceType"))
+				.Method ("setTtlSeconds", "(I)L" + Strategy + "$Builder;", set ("ttlSeconds"))
+				.Method ("zzjg", "(I)L" + Strategy + "$Builder;", set ("mediums"))
+				.Method ("build", "()L" + Strategy + ";", (self, a) => NewStrategy ((int) self ["discoveryMode"], (int) self ["distanceType"], (int) self ["ttlSeconds"], (int) self ["mediums"]));
+
+			// Filters (the namespaces and types they include) and the options, with their builders.
+			const string Filter = "com/google/android/gms/nearby/messages/MessageFilter";
+			Jvm.Define (Filter);
+			Jvm.Define (Filter + "$Builder")
+				.Method ("<init>", "()V", (self, a) => { self.Value = new List<(string, string)> (); return null; })
+				.Method ("includeNamespacedType", "(" + StringType + StringType + ")L" + Filter + "$Builder;", (self, a) => {
+					((List<(string, string)>) self.Value).Add ((Text (a [0]), Text (a [1])));
+					return self;
+				})
+				.Method ("build", "()L" + Filter + ";", (self, a) => new JvmObject (Jvm.FindClass (Filter), new List<(string, string)> ((List<(string, string)>) self.Value)));
+			foreach (var options in new [] { "PublishOptions", "SubscribeOptions" }) {
+				var name = "com/google/android/gms/nearby/messages/" + options;
+				Jvm.Define (name).Field ("strategy", "L" + Strategy + ";").Field ("filter", "L" + Filter + ";").Field ("callback", "Ljava/lang/Object;");
+				var builder = Jvm.Define (name + "$Builder").Field ("strategy", "L" + Strategy + ";").Field ("filter", "L" + Filter + ";").Field ("callback", "Ljava/lang/Object;")
+					.Method ("<init>", "()V", (self, a) => null)
+					.Method ("setStrategy", "(L" + Strategy + ";)L" + name + "$Builder;", set ("strategy"))
+					.Method ("setCallback", "(Lcom/google/android/gms/nearby/messages/" + options.Replace ("Options", "Callback") + ";)L" + name + "$Builder;", set ("callback"))
+					.Method ("build", "()L" + name + ";", (self, a) => {
+						var built = new JvmObject (Jvm.FindClass (name));
+						built ["strategy"] = self ["strategy"] ?? Default ();
+						built ["filter"] = self ["filter"];
+						built ["callback"] = self ["callback"];
+						return built;
+					});
+				if (options == "SubscribeOptions")
+					builder.Method ("setFilter", "(L" + Filter + ";)L" + name + "$Builder;", set ("filter"));
+			}
+
+			const string Intent = "Landroid/app/PendingIntent;", Publish = "Lcom/google/android/gms/nearby/messages/PublishOptions;";
+			const string Subscribe = "Lcom/google/android/gms/nearby/messages/SubscribeOptions;", StatusCallback = "Lcom/google/android/gms/nearby/messages/StatusCallback;";
 			Jvm.Define ("com/google/android/gms/nearby/messages/Messages");
+			JvmBody publish (Func<object[], JvmObject> strategy, string callback = null) =>
+				(self, a) => Add (publications, new Entry { Client = (JvmObject) a [0], Item = (JvmObject) a [1], Strategy = strategy (a), Callback = callback == null ? null : Option (a [2], callback) });
+			JvmBody subscribe (Func<object[], JvmObject> strategy, Func<object[], JvmObject> filter, bool options = false) =>
+				(self, a) => Add (subscriptions, new Entry { Client = (JvmObject) a [0], Item = (JvmObject) a [1], Strategy = strategy (a), Filter = filter (a), Callback = options ? Option (a [2], "callback") : null });
+			JvmBody unsubscribe = (self, a) => { Remove (subscriptions, s => s.Client == a [0] && s.Item == a [1]); return Done (); };
 			var messages = Jvm.Define ("com/google/android/gms/nearby/messages/internal/NearbyMessages", "java/lang/Object", "com/google/android/gms/nearby/messages/Messages")
-				.Method ("publish", "(" + Client + Message + "L" + Strategy + ";)" + Pending, (self, a) => {
-					var client = (JvmObject) a [0];
-					publications.Add ((client, (JvmObject) a [1], (JvmObject) a [2]));
-					foreach (var s in subscriptions.ToArray ())
-						if (s.client != client && Hears ((JvmObject) a [2], s.strategy))
-							Jvm.Call (s.listener, "onFound", "(" + Message + ")V", a [1]);
+				.Method ("publish", "(" + Client + Message + ")" + Pending, publish (a => Default ()))
+				.Method ("publish", "(" + Client + Message + "L" + Strategy + ";)" + Pending, publish (a => (JvmObject) a [2]))
+				.Method ("publish", "(" + Client + Message + Publish + ")" + Pending, publish (a => Option (a [2], "strategy"), "callback"))
+				.Method ("unpublish", "(" + Client + Message + ")" + Pending, (self, a) => { Remove (publications, p => p.Client == a [0] && p.Item == a [1]); return Done (); })
+				.Method ("subscribe", "(" + Client + Listener + ")" + Pending, subscribe (a => Default (), a => null))
+				.Method ("subscribe", "(" + Client + Listener + "L" + Strategy + ";)" + Pending, subscribe (a => (JvmObject) a [2], a => null))
+				.Method ("subscribe", "(" + Client + Listener + "L" + Strategy + ";L" + Filter + ";)" + Pending, subscribe (a => (JvmObject) a [2], a => (JvmObject) a [3]))
+				.Method ("subscribe", "(" + Client + Listener + Subscribe + ")" + Pending, subscribe (a => Option (a [2], "strategy"), a => Option (a [2], "filter"), true))
+				.Method ("subscribe", "(" + Client + Intent + ")" + Pending, subscribe (a => Default (), a => null))
+				.Method ("subscribe", "(" + Client + Intent + Subscribe + ")" + Pending, subscribe (a => Option (a [2], "strategy"), a => Option (a [2], "filter"), true))
+				.Method ("unsubscribe", "(" + Client + Listener + ")" + Pending, unsubscribe)
+				.Method ("unsubscribe", "(" + Client + Intent + ")" + Pending, unsubscribe)
+				.Method ("handleIntent", "(Landroid/content/Intent;" + Listener + ")V", (self, a) => {
+					var extras = (Dictionary<string, object>) ((JvmObject) a [0]).Value;
+					foreach (var (extra, method) in new [] { (FoundExtra, "onFound"), (LostExtra, "onLost") })
+						if (extras.TryGetValue (extra, out var message))
+							Jvm.Call ((JvmObject) a [1], method, "(" + Message + ")V", message);
+					return null;
+				})
+				.Method ("getPermissionStatus", "(" + Client + ")" + Pending, (self, a) => Permitted ((JvmObject) a [0]) ?? Done ())
+				.Method ("registerStatusCallback", "(" + Client + StatusCallback + ")" + Pending, (self, a) => {
+					lock (sync)
+						statusCallbacks.Add (((JvmObject) a [0], (JvmObject) a [1]));
 					return Done ();
 				})
-				.Method ("unpublish", "(" + Client + Message + ")" + Pending, (self, a) => {
-					foreach (var p in publications.FindAll (p => p.client == a [0] && p.message == a [1])) {
-						publications.Remove (p);
-						foreach (var s in subscriptions.ToArray ())
-							if (s.client != p.client && Hears (p.strategy, s.strategy))
-								Jvm.Call (s.listener, "onLost", "(" + Message + ")V", p.message);
-					}
-					return Done ();
-				})
-				.Method ("subscribe", "(" + Client + Listener + "L" + Strategy + ";)" + Pending, (self, a) => {
-					var client = (JvmObject) a [0];
-					subscriptions.Add ((client, (JvmObject) a [1], (JvmObject) a [2]));
-					foreach (var p in publications.ToArray ())
-						if (p.client != client && Hears (p.strategy, (JvmObject) a [2]))
-							Jvm.Call ((JvmObject) a [1], "onFound", "(" + Message + ")V", p.message);
-					return Done ();
-				})
-				.Method ("unsubscribe", "(" + Client + Listener + ")" + Pending, (self, a) => {
-					subscriptions.RemoveAll (s => s.client == a [0] && s.listener == a [1]);
+				.Method ("unregisterStatusCallback", "(" + Client + StatusCallback + ")" + Pending, (self, a) => {
+					lock (sync)
+						statusCallbacks.Remove (((JvmObject) a [0], (JvmObject) a [1]));
 					return Done ();
 				});
 
@@ -173,15 +317,28 @@ namespace Android.Gms.Nearby {
 					Jvm.Call (request.callback, "onConnectionResponse", "(" + StringType + "L" + Status + ";[B)V", Jvm.String (local), Jvm.New (Status, "(I)V", ConnectionRejected), null);
 					return Done ();
 				})
-				.Method ("stopAdvertising", "(" + Client + ")V", (self, a) => advertisers.Remove (Id (a [0])))
+				.Method ("stopAdvertising", "(" + Client + ")V", (self, a) => StopAdvertising (Id (a [0])))
 				.Method ("stopDiscovery", "(" + Client + StringType + ")V", (self, a) => discoverers.RemoveAll (d => d.client == a [0] && (string) d.serviceId?.Value == (string) ((JvmObject) a [1])?.Value))
-				.Method ("sendReliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a, true))
-				.Method ("sendUnreliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a, false));
+				.Method ("stopAllEndpoints", "(" + Client + ")V", (self, a) => {
+					StopAdvertising (Id (a [0]));
+					discoverers.RemoveAll (d => d.client == a [0]);
+					foreach (var link in new List<(string to, string from)> (links.Keys))
+						if (link.to == Id (a [0]))
+							Disconnect (link.to, link.from);
+					return null;
+				})
+				.Method ("disconnectFromEndpoint", "(" + Client + StringType + ")V", (self, a) => Disconnect (Id (a [0]), Text (a [1])))
+				.Method ("getLocalEndpointId", "(" + Client + ")" + StringType, (self, a) => Jvm.String (Id (a [0])))
+				.Method ("getLocalDeviceId", "(" + Client + ")" + StringType, (self, a) => Jvm.String ((string) ((JvmObject) a [0]) ["deviceId"]))
+				.Method ("sendReliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a [0], a [1], a [2], true))
+				.Method ("sendUnreliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a [0], a [1], a [2], false))
+				.Method ("sendReliableMessage", "(" + Client + "Ljava/util/List;[B)V", (self, a) => SendToAll (a, true))
+				.Method ("sendUnreliableMessage", "(" + Client + "Ljava/util/List;[B)V", (self, a) => SendToAll (a, false));
 
 			// Sharing: a ViewableItem is its URIs, SharedContent a URI and its items; both are read from and written to
 			// parcels (item: count and URIs; content: URI, item count and items).
 			const string Item = "com/google/android/gms/nearby/sharing/ViewableItem", Content = "com/google/android/gms/nearby/sharing/SharedContent";
-			const string Parcel = "Landroid/os/Parcel;", Creator = "android/os/Parcelable$Creator";
+			const string Creator = "android/os/Parcelable$Creator";
 			JvmBody readItem = (self, a) => {
 				var uris = new List<object> ();
 				for (int n = (int) Jvm.Call ((JvmObject) a [0], "readInt", "()I"); n > 0; n--)
@@ -221,12 +378,46 @@ namespace Android.Gms.Nearby {
 		}
 
 		/// <summary>Delivers a payload to the remote endpoint's listener for this one; endpoints not connected to it get nothing.</summary>
-		static object Send (object[] a, bool reliable)
+		static object Send (object client, object remoteId, object payload, bool reliable)
 		{
-			var local = Id (a [0]);
-			if (a [1] is JvmObject remote && links.TryGetValue (((string) remote.Value, local), out var listener))
-				Jvm.Call (listener, "onMessageReceived", "(" + StringType + "[BZ)V", Jvm.String (local), a [2], reliable);
+			var local = Id (client);
+			if (remoteId is JvmObject remote && links.TryGetValue (((string) remote.Value, local), out var listener))
+				Jvm.Call (listener, "onMessageReceived", "(" + StringType + "[BZ)V", Jvm.String (local), payload, reliable);
 			return null;
 		}
+
+		static object SendToAll (object[] a, bool reliable)
+		{
+			foreach (var remote in (List<object>) ((JvmObject) a [1]).Value)
+				Send (a [0], remote, a [2], reliable);
+			return null;
+		}
+
+		/// <summary>Ends the link between the two endpoints; the remote one's message listener gets onDisconnected.</summary>
+		static object Disconnect (string local, string remote)
+		{
+			links.Remove ((local, remote));
+			if (remote != null && links.Remove ((remote, local), out var listener))
+				Jvm.Call (listener, "onDisconnected", "(" + StringType + ")V", Jvm.String (local));
+			return null;
+		}
+
+		/// <summary>Stops the endpoint's advertising; the other clients' discoverers get onEndpointLost.</summary>
+		static object StopAdvertising (string endpointId)
+		{
+			if (advertisers.Remove (endpointId, out var advertiser))
+				foreach (var d in discoverers.ToArray ())
+					if (d.client != advertiser.client)
+						Jvm.Call (d.listener, "onEndpointLost", "(" + StringType + ")V", Jvm.String (endpointId));
+			return null;
+		}
+	}
+}
+
+namespace Android.Gms.Nearby {
+	/// <summary>The device's user, who grants or takes back Nearby's permission for the app of a client.</summary>
+	public static class NearbyUser {
+		public static void SetPermission (Android.Gms.Common.Apis.GoogleApiClient client, bool granted) =>
+			Jvm.Call (Jvm.Deref (client.Handle), "setPermission", "(Z)V", granted);
 	}
 }

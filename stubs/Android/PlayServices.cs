@@ -14,6 +14,10 @@ namespace Android.App {
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw=true)]
 	public sealed class PendingIntent : Java.Lang.Object {
 		public PendingIntent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		/// <summary>A PendingIntent whose intents reach the receiver, which stands for the app component (a service or
+		/// broadcast receiver) that the system would start with them.</summary>
+		public PendingIntent (Action<Android.Content.Intent> receiver) : base (Jvm.NewRef (new JvmObject (Jvm.FindClass ("android/app/PendingIntent"), receiver)), JniHandleOwnership.TransferLocalRef) {}
 	}
 }
 
@@ -87,6 +91,12 @@ namespace Android.Gms.Nearby.Messages {
 			JNIEnv.DeleteLocalRef (native_content);
 		}
 
+		public Message (byte[] content, string @namespace, string type) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/nearby/messages/Message", "([BLjava/lang/String;Ljava/lang/String;)V", new JvmObject (Jvm.FindClass ("java/lang/Object"), content.Clone ()), Jvm.String (@namespace), Jvm.String (type))), JniHandleOwnership.TransferLocalRef) {}
+
+		public string Namespace => (string) ((JvmObject) Jvm.Deref (Handle) ["namespace"]).Value;
+
+		public string Type => (string) ((JvmObject) Jvm.Deref (Handle) ["type"]).Value;
+
 		public byte[] GetContent () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getContent", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
@@ -109,24 +119,76 @@ namespace Android.Gms.Nearby.Messages {
 		public virtual void OnLost (Message message) {}
 	}
 
+	/// <summary>The builders' calls: Java methods of the builder, the wrapped result taking the returned reference.</summary>
+	static class Builders {
+		internal static T Call<T> (IJavaObject builder, string name, string signature, params IJavaObject[] args) where T : Java.Lang.Object =>
+			Java.Lang.Object.GetObject<T> (Jvm.NewRef ((JvmObject) Jvm.Call (Jvm.Deref (builder.Handle), name, signature, Array.ConvertAll (args, a => (object) Jvm.Deref (a?.Handle ?? IntPtr.Zero)))), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("com/google/android/gms/nearby/messages/MessageFilter", DoNotGenerateAcw=true)]
 	public class MessageFilter : Java.Lang.Object {
 		public MessageFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		[Register ("com/google/android/gms/nearby/messages/MessageFilter$Builder", DoNotGenerateAcw=true)]
+		public sealed class Builder : Java.Lang.Object {
+			public Builder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+			public Builder () : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/nearby/messages/MessageFilter$Builder")), JniHandleOwnership.TransferLocalRef) {}
+			public Builder IncludeNamespacedType (string @namespace, string type) => Builders.Call<Builder> (this, "includeNamespacedType", "(Ljava/lang/String;Ljava/lang/String;)Lcom/google/android/gms/nearby/messages/MessageFilter$Builder;", new Java.Lang.String (@namespace), new Java.Lang.String (type));
+			public MessageFilter Build () => Builders.Call<MessageFilter> (this, "build", "()Lcom/google/android/gms/nearby/messages/MessageFilter;");
+		}
 	}
 
 	[Register ("com/google/android/gms/nearby/messages/PublishOptions", DoNotGenerateAcw=true)]
 	public class PublishOptions : Java.Lang.Object {
 		public PublishOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		/// <summary>The strategy is a Strategy of the Nearby binding.</summary>
+		[Register ("com/google/android/gms/nearby/messages/PublishOptions$Builder", DoNotGenerateAcw=true)]
+		public sealed class Builder : Java.Lang.Object {
+			const string Self = "Lcom/google/android/gms/nearby/messages/PublishOptions$Builder;";
+			public Builder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+			public Builder () : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/nearby/messages/PublishOptions$Builder")), JniHandleOwnership.TransferLocalRef) {}
+			public Builder SetStrategy (Java.Lang.Object strategy) => Builders.Call<Builder> (this, "setStrategy", "(Lcom/google/android/gms/nearby/messages/Strategy;)" + Self, strategy);
+			public Builder SetCallback (PublishCallback callback) => Builders.Call<Builder> (this, "setCallback", "(Lcom/google/android/gms/nearby/messages/PublishCallback;)" + Self, callback);
+			public PublishOptions Build () => Builders.Call<PublishOptions> (this, "build", "()Lcom/google/android/gms/nearby/messages/PublishOptions;");
+		}
 	}
 
 	[Register ("com/google/android/gms/nearby/messages/SubscribeOptions", DoNotGenerateAcw=true)]
 	public class SubscribeOptions : Java.Lang.Object {
 		public SubscribeOptions (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		/// <summary>The strategy and callback are a Strategy and a SubscribeCallback of the Nearby binding.</summary>
+		[Register ("com/google/android/gms/nearby/messages/SubscribeOptions$Builder", DoNotGenerateAcw=true)]
+		public sealed class Builder : Java.Lang.Object {
+			const string Self = "Lcom/google/android/gms/nearby/messages/SubscribeOptions$Builder;";
+			public Builder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+			public Builder () : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/nearby/messages/SubscribeOptions$Builder")), JniHandleOwnership.TransferLocalRef) {}
+			public Builder SetStrategy (Java.Lang.Object strategy) => Builders.Call<Builder> (this, "setStrategy", "(Lcom/google/android/gms/nearby/messages/Strategy;)" + Self, strategy);
+			public Builder SetFilter (MessageFilter filter) => Builders.Call<Builder> (this, "setFilter", "(Lcom/google/android/gms/nearby/messages/MessageFilter;)" + Self, filter);
+			public Builder SetCallback (Java.Lang.Object callback) => Builders.Call<Builder> (this, "setCallback", "(Lcom/google/android/gms/nearby/messages/SubscribeCallback;)" + Self, callback);
+			public SubscribeOptions Build () => Builders.Call<SubscribeOptions> (this, "build", "()Lcom/google/android/gms/nearby/messages/SubscribeOptions;");
+		}
+	}
+
+	[Register ("com/google/android/gms/nearby/messages/PublishCallback", DoNotGenerateAcw=true)]
+	public abstract class PublishCallback : Java.Lang.Object {
+		protected PublishCallback (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		protected PublishCallback () {}
+		static Delegate GetOnExpiredHandler () =>
+			JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) ((env, self) => GetObject<PublishCallback> (self, JniHandleOwnership.DoNotTransfer).OnExpired ()));
+		[Register ("onExpired", "()V", "GetOnExpiredHandler")]
+		public virtual void OnExpired () {}
 	}
 
 	[Register ("com/google/android/gms/nearby/messages/StatusCallback", DoNotGenerateAcw=true)]
 	public abstract class StatusCallback : Java.Lang.Object {
 		protected StatusCallback (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		protected StatusCallback () {}
+		static Delegate GetOnPermissionChanged_ZHandler () =>
+			JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) ((env, self, granted) => GetObject<StatusCallback> (self, JniHandleOwnership.DoNotTransfer).OnPermissionChanged (granted)));
+		[Register ("onPermissionChanged", "(Z)V", "GetOnPermissionChanged_ZHandler")]
+		public virtual void OnPermissionChanged (bool permissionGranted) {}
 	}
 }
 
