@@ -21,7 +21,7 @@ namespace Start
 
         static int Usage()
         {
-            Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] [timeout=<ms>] [skip=<collector,...>] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-background <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>]");
+            Console.Error.WriteLine("usage: plugins | tokenize <number> <MM/YYYY> <holder> <postal code> [cvv] | cybersource-xml <type> [name=value ...] | ads [error code] [error message] | collect <merchant id> <session id> <collector url> [stop] [timeout=<ms>] [skip=<collector,...>] | resources <new abc_fade_in id, hex> | streetview <lat> <lng> <zoom> <tilt> <bearing> <x> <y> | nearby-messages <text...> | nearby-background <text...> | nearby-connect <name> accept|reject <text...> | nearby-share <uri> <item uri,...>... | places-get <place id...> | places-autocomplete <query> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-current <lat> <lng> | places-photos <place id> [<max width> <max height>] | places-pick <text> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-picker [<sw lat> <sw lng> <ne lat> <ne lng>] | places-search <text> [<sw lat> <sw lng> <ne lat> <ne lng>] | places-add <name> <lat> <lng> <address> <phone> [reported place id]");
             return 2;
         }
 
@@ -94,7 +94,16 @@ namespace Start
                     Print(Places.Current(Number(args[1]), Number(args[2])));
                     return 0;
                 case "places-photos":
-                    Print(Places.Photos(args[1]));
+                    Print(args.Length > 3 ? Places.Photos(args[1], int.Parse(args[2]), int.Parse(args[3])) : Places.Photos(args[1]));
+                    return 0;
+                case "places-picker":
+                    Print(Places.Picker(Bounds(args.Skip(1))));
+                    return 0;
+                case "places-search":
+                    Print(Places.Search(args[1], Bounds(args.Skip(2))));
+                    return 0;
+                case "places-add":
+                    Print(Places.Add(args[1], Number(args[2]), Number(args[3]), args[4], args[5], args.Length > 6 ? args[6] : null));
                     return 0;
                 case "places-pick":
                     Print(Places.Pick(args[1], Bounds(args.Skip(2))));

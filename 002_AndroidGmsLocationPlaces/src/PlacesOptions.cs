@@ -156,5 +156,15 @@ namespace Android.Gms.Location.Places {
         protected PlacesStatusCodes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
+
+        [Register ("getStatusCodeString", "(I)Ljava/lang/String;", "")]
+        public static unsafe string GetStatusCodeString (int statusCode)
+        {
+            if (id_getStatusCodeString_I == IntPtr.Zero)
+                id_getStatusCodeString_I = JNIEnv.GetStaticMethodID (class_ref, "getStatusCodeString", "(I)Ljava/lang/String;");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (statusCode);
+            return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_getStatusCodeString_I, __args), JniHandleOwnership.TransferLocalRef);
+        }
     }
 }

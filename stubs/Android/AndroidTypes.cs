@@ -36,6 +36,12 @@ namespace Android.Runtime {
 			Jvm.Define ("android/view/View");
 			Jvm.Define ("android/view/ViewGroup", "android/view/View");
 			Jvm.Define ("android/widget/FrameLayout", "android/view/ViewGroup");
+			// Values whose Java object is their text: a locale ("fr_CA"), a URI.
+			Jvm.Define ("java/util/Locale").Method ("toString", "()Ljava/lang/String;", (self, a) => Jvm.String ((string) self.Value));
+			Jvm.Define ("android/net/Uri").Method ("toString", "()Ljava/lang/String;", (self, a) => Jvm.String ((string) self.Value));
+			Jvm.Define ("android/graphics/Bitmap").Field ("width", "I").Field ("height", "I")
+				.Method ("getWidth", "()I", (self, a) => self ["width"])
+				.Method ("getHeight", "()I", (self, a) => self ["height"]);
 			Jvm.Define ("android/graphics/Point")
 				.Field ("x", "I").Field ("y", "I")
 				.Method ("<init>", "(II)V", (self, a) => { self ["x"] = a [0]; self ["y"] = a [1]; return null; });
@@ -70,6 +76,7 @@ namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Object {
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Integer (int value) : base (Jvm.NewRef (new JvmObject (Jvm.FindClass ("java/lang/Integer"), value)), JniHandleOwnership.TransferLocalRef) {}
 		public int IntValue () => (int) Jvm.Deref (Handle).Value;
 	}
 }
@@ -109,6 +116,7 @@ namespace Android.App {
 	/// <summary>The app's activity, which the host would start.</summary>
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
 	public class Activity : Android.Content.Context {
+		public const int ResultOk = -1;
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Activity () : base (JNIEnv.StartCreateInstance ("android/app/Activity", "()V"), JniHandleOwnership.TransferLocalRef)
 		{
@@ -203,6 +211,20 @@ namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw=true)]
 	public abstract class Uri : Java.Lang.Object {
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	sealed class UriInvoker : Uri {
+		public UriInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Graphics {
+	/// <summary>A bitmap: its size only (the stand-in draws nothing).</summary>
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw=true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getWidth", "()I"));
+		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getHeight", "()I"));
 	}
 }
 

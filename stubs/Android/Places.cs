@@ -3,8 +3,9 @@
 // buffers, and the place autocomplete fragments. Autocomplete predicts the places whose "name, address" holds each
 // word of the query at the start of a word (those inside the bias bounds first) and marks the matched words. The
 // current place is each place within 1 km of the device, more likely the nearer it is (the likelihoods sum to 1).
-// PlacesDevice stands in for the device's position and for the user of the autocomplete fragment, who takes the
-// top prediction for the text typed; with none, the fragment's listener gets an error Status.
+// PlacesDevice stands in for the device's position, for the user of the autocomplete fragment, who takes the
+// top prediction for the text typed (with none, the fragment's listener gets an error Status), and for the place
+// picker and autocomplete screens that the UI intent builders' intents start. addPlace adds to the list in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,16 +26,23 @@ namespace Android.Gms.Location.Places {
 		const int Error = 13;
 		const double Range = 1000, EarthRadius = 6371000;
 
-		record PlaceData (string Id, string Name, string Address, double Lat, double Lng, int[] Types, float Rating, int PriceLevel, string Phone, (int width, int height, string attributions)[] Photos) {
+		record PlaceData (string Id, string Name, string Address, double Lat, double Lng, int[] Types, float Rating, int PriceLevel, string Phone, (int width, int height, string attributions)[] Photos,
+				string Website = null, string Locale = null, string Attributions = null) {
 			public string FullText => Name + ", " + Address;
 		}
 
-		static readonly PlaceData[] places = {
-			new PlaceData ("hotel-montagne", "Hotel de la Montagne", "1430 Rue de la Montagne, Montreal", 45.4985, -73.5775, new [] { 1 }, 4.2f, 3, "+1 514-555-0101", new [] { (1600, 1200, "Hotel de la Montagne"), (800, 600, "A guest") }),
-			new PlaceData ("old-port-suites", "Old Port Suites", "25 Rue Saint-Paul Ouest, Montreal", 45.5035, -73.5540, new [] { 1 }, 4.5f, 4, "+1 514-555-0102", new [] { (1024, 768, "Old Port Suites") }),
-			new PlaceData ("mount-royal-lodge", "Mount Royal Lodge", "1260 Chemin Remembrance, Montreal", 45.5048, -73.5874, new [] { 1 }, 3.9f, 2, "+1 514-555-0103", new (int, int, string) [0]),
-			new PlaceData ("cafe-crescent", "Cafe Crescent", "1400 Rue Crescent, Montreal", 45.4978, -73.5768, new [] { 2 }, 4.0f, 1, "+1 514-555-0104", new (int, int, string) [0]),
+		static readonly List<PlaceData> places = new List<PlaceData> {
+			new PlaceData ("hotel-montagne", "Hotel de la Montagne", "1430 Rue de la Montagne, Montreal", 45.4985, -73.5775, new [] { 1 }, 4.2f, 3, "+1 514-555-0101", new [] { (1600, 1200, "Hotel de la Montagne"), (800, 600, "A guest") },
+				"https://hotel-montagne.example/", "fr_CA", "Listing by Hotel de la Montagne"),
+			new PlaceData ("old-port-suites", "Old Port Suites", "25 Rue Saint-Paul Ouest, Montreal", 45.5035, -73.5540, new [] { 1 }, 4.5f, 4, "+1 514-555-0102", new [] { (1024, 768, "Old Port Suites") },
+				"https://old-port-suites.example/", "fr_CA"),
+			new PlaceData ("mount-royal-lodge", "Mount Royal Lodge", "1260 Chemin Remembrance, Montreal", 45.5048, -73.5874, new [] { 1 }, 3.9f, 2, "+1 514-555-0103", new (int, int, string) [0], Locale: "en_CA"),
+			new PlaceData ("cafe-crescent", "Cafe Crescent", "1400 Rue Crescent, Montreal", 45.4978, -73.5768, new [] { 2 }, 4.0f, 1, "+1 514-555-0104", new (int, int, string) [0], Locale: "en_CA"),
 		};
+
+		// Activity.RESULT_OK and the UI's RESULT_ERROR; the half size of a place's viewport, in degrees
+		const int ResultOk = -1, ResultError = 2;
+		const double ViewportLat = 0.0015, ViewportLng = 0.002;
 
 		internal static double deviceLat = 45.4990, deviceLng = -73.5770;
 
@@ -53,9 +61,11 @@ namespace Android.Gms.Location.Places {
 
 		static JvmObject Result (JvmObject result) => Jvm.New ("com/google/android/gms/common/api/PendingResult", "(Lcom/google/android/gms/common/api/Result;)V", result);
 
-		static double Distance (PlaceData p)
+		static double Distance (PlaceData p) => Distance (p, deviceLat, deviceLng);
+
+		static double Distance (PlaceData p, double lat, double lng)
 		{
-			double rad = Math.PI / 180, x = (p.Lng - deviceLng) * rad * Math.Cos ((p.Lat + deviceLat) / 2 * rad), y = (p.Lat - deviceLat) * rad;
+			double rad = Math.PI / 180, x = (p.Lng - lng) * rad * Math.Cos ((p.Lat + lat) / 2 * rad), y = (p.Lat - lat) * rad;
 			return Math.Sqrt (x * x + y * y) * EarthRadius;
 		}
 
@@ -87,19 +97,72 @@ namespace Android.Gms.Location.Places {
 				.OrderBy (x => bounds == null || Inside (bounds, x.place) ? 0 : 1)
 				.Select (x => Entity ("AutocompletePredictionEntity", x)).ToList ();
 
+		static JvmObject Top (string text, JvmObject bounds) => Predict (text, bounds).Select (p => Entity ("PlaceEntity", Prediction (p).place)).FirstOrDefault ();
+
+		static JvmObject NewStatus (int code) => Jvm.New (Status, "(I)V", code);
+
 		/// <summary>The user of the fragment: types the text and takes the top prediction.</summary>
 		internal static void Type (JvmObject fragment, string text)
 		{
 			fragment ["text"] = Jvm.String (text);
 			var listener = (JvmObject) fragment ["listener"];
-			var top = Predict (text, (JvmObject) fragment ["bounds"]).FirstOrDefault ();
+			var top = Top (text, (JvmObject) fragment ["bounds"]);
 			if (listener == null)
 				return;
 			if (top == null)
-				Jvm.Call (listener, "onError", "(L" + Status + ";)V", Jvm.New (Status, "(I)V", Error));
+				Jvm.Call (listener, "onError", "(L" + Status + ";)V", NewStatus (Error));
 			else
-				Jvm.Call (listener, "onPlaceSelected", "(L" + Pkg + "Place;)V", Entity ("PlaceEntity", Prediction (top).place));
+				Jvm.Call (listener, "onPlaceSelected", "(L" + Pkg + "Place;)V", top);
 		}
+
+		static Dictionary<string, object> Extras (JvmObject intent) => (Dictionary<string, object>) intent.Value;
+
+		/// <summary>The screen that a UI builder's intent starts, and its user: the picker's user picks the place
+		/// nearest the middle of the bounds (without bounds, of the device's range) among those inside them; the
+		/// autocomplete screen's user types the text and takes the top prediction. The result intent carries the
+		/// place and a status, or status 13 with RESULT_ERROR when there is none.</summary>
+		internal static (int resultCode, JvmObject data) Show (JvmObject intent, string text)
+		{
+			var extras = Extras (intent);
+			var bounds = extras.TryGetValue ("bounds", out var b) ? (JvmObject) b : null;
+			JvmObject place;
+			if ((string) extras ["action"] == PickAction) {
+				double lat = deviceLat, lng = deviceLng;
+				if (bounds != null) {
+					JvmObject sw = (JvmObject) bounds ["southwest"], ne = (JvmObject) bounds ["northeast"];
+					lat = ((double) sw ["latitude"] + (double) ne ["latitude"]) / 2;
+					lng = ((double) sw ["longitude"] + (double) ne ["longitude"]) / 2;
+				}
+				var picked = places.Where (p => bounds == null ? Distance (p, deviceLat, deviceLng) <= Range : Inside (bounds, p)).OrderBy (p => Distance (p, lat, lng)).FirstOrDefault ();
+				place = picked == null ? null : Entity ("PlaceEntity", picked);
+				extras ["attributions"] = Jvm.String (picked?.Attributions);
+			} else
+				place = Top (text, bounds);
+			var data = Jvm.New ("android/content/Intent");
+			foreach (var extra in extras)
+				Extras (data) [extra.Key] = extra.Value;
+			Extras (data) ["place"] = place;
+			Extras (data) ["status"] = NewStatus (place == null ? Error : 0);
+			return (place == null ? ResultError : ResultOk, data);
+		}
+
+		const string PickAction = "com.google.android.gms.location.places.ui.PICK_PLACE", AutocompleteAction = "com.google.android.gms.location.places.ui.AUTOCOMPLETE";
+
+		static JvmObject Photo (int width, int height)
+		{
+			var bitmap = new JvmObject (Jvm.FindClass ("android/graphics/Bitmap"));
+			bitmap ["width"] = width;
+			bitmap ["height"] = height;
+			var result = new JvmObject (Jvm.FindClass (Pkg + "PlacePhotoResult"));
+			result ["status"] = NewStatus (0);
+			result ["bitmap"] = bitmap;
+			return Result (result);
+		}
+
+		static readonly Dictionary<int, string> StatusNames = new Dictionary<int, string> {
+			{ 0, "SUCCESS" }, { 13, "ERROR" }, { 9001, "USAGE_LIMIT_EXCEEDED" }, { 9002, "KEY_INVALID" }, { 9003, "ACCESS_NOT_CONFIGURED" }, { 9004, "INVALID_ARGUMENT" },
+			{ 9005, "RATE_LIMIT_EXCEEDED" }, { 9006, "DEVICE_RATE_LIMIT_EXCEEDED" }, { 9007, "KEY_EXPIRED" }, { 9008, "INVALID_APP" },
+		};
 
 		static void Define ()
 		{
@@ -129,16 +192,28 @@ namespace Android.Gms.Location.Places {
 				.Method ("getLatLng", "()L" + Model + "LatLng;", (self, a) => Jvm.New (Model + "LatLng", "(DD)V", Data (self).Lat, Data (self).Lng))
 				.Method ("getPlaceTypes", "()Ljava/util/List;", (self, a) => List (Data (self).Types.Select (t => new JvmObject (Jvm.FindClass ("java/lang/Integer"), t))))
 				.Method ("getRating", "()F", (self, a) => Data (self).Rating)
-				.Method ("getPriceLevel", "()I", (self, a) => Data (self).PriceLevel);
+				.Method ("getPriceLevel", "()I", (self, a) => Data (self).PriceLevel)
+				.Method ("getAttributions", "()" + Text, (self, a) => Jvm.String (Data (self).Attributions))
+				.Method ("getLocale", "()Ljava/util/Locale;", (self, a) => Data (self).Locale == null ? null : new JvmObject (Jvm.FindClass ("java/util/Locale"), Data (self).Locale))
+				.Method ("getWebsiteUri", "()Landroid/net/Uri;", (self, a) => Data (self).Website == null ? null : new JvmObject (Jvm.FindClass ("android/net/Uri"), Data (self).Website))
+				.Method ("getViewport", "()" + Bounds, (self, a) => Jvm.New (Model + "LatLngBounds", "(L" + Model + "LatLng;L" + Model + "LatLng;)V",
+					Jvm.New (Model + "LatLng", "(DD)V", Data (self).Lat - ViewportLat, Data (self).Lng - ViewportLng), Jvm.New (Model + "LatLng", "(DD)V", Data (self).Lat + ViewportLat, Data (self).Lng + ViewportLng)));
 			Jvm.Define (Pkg + "internal/PlaceLikelihoodEntity", "java/lang/Object", Pkg + "PlaceLikelihood")
 				.Method ("getPlace", "()L" + Pkg + "Place;", (self, a) => (((JvmObject, float)) self.Value).Item1)
 				.Method ("getLikelihood", "()F", (self, a) => (((JvmObject, float)) self.Value).Item2);
 			Jvm.Define (Pkg + "internal/PlacePhotoMetadataEntity", "java/lang/Object", Pkg + "PlacePhotoMetadata")
 				.Method ("getMaxWidth", "()I", (self, a) => (((int, int, string)) self.Value).Item1)
 				.Method ("getMaxHeight", "()I", (self, a) => (((int, int, string)) self.Value).Item2)
-				.Method ("getAttributions", "()" + Text, (self, a) => Jvm.String ((((int, int, string)) self.Value).Item3));
+				.Method ("getAttributions", "()" + Text, (self, a) => Jvm.String ((((int, int, string)) self.Value).Item3))
+				.Method ("getPhoto", "(" + Client + ")" + Pending, (self, a) => Photo ((((int, int, string)) self.Value).Item1, (((int, int, string)) self.Value).Item2))
+				.Method ("getScaledPhoto", "(" + Client + "II)" + Pending, (self, a) => {
+					var (width, height, _) = ((int, int, string)) self.Value;
+					var scale = Math.Min (1, Math.Min ((double) (int) a [1] / width, (double) (int) a [2] / height));
+					return Photo ((int) Math.Round (width * scale), (int) Math.Round (height * scale));
+				});
 			Jvm.Define (Pkg + "internal/AutocompletePredictionEntity", "java/lang/Object", Pkg + "AutocompletePrediction")
 				.Method ("getPlaceId", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.Id))
+				.Method ("getPlaceTypes", "()Ljava/util/List;", (self, a) => List (Prediction (self).place.Types.Select (t => new JvmObject (Jvm.FindClass ("java/lang/Integer"), t))))
 				.Method ("getDescription", "()Ljava/lang/String;", (self, a) => Jvm.String (Prediction (self).place.FullText))
 				.Method ("getFullText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.FullText))
 				.Method ("getPrimaryText", "(Landroid/text/style/CharacterStyle;)" + Text, (self, a) => Jvm.String (Prediction (self).place.Name))
@@ -148,11 +223,54 @@ namespace Android.Gms.Location.Places {
 				.Method ("getOffset", "()I", (self, a) => (((int, int)) self.Value).Item1)
 				.Method ("getLength", "()I", (self, a) => (((int, int)) self.Value).Item2);
 
+			// Entities stay valid (there is no buffer release); freeze answers a copy that keeps their data.
+			foreach (var entity in new [] { "PlaceEntity", "PlaceLikelihoodEntity", "PlacePhotoMetadataEntity", "AutocompletePredictionEntity" })
+				Jvm.FindClass (Pkg + "internal/" + entity)
+					.Method ("isDataValid", "()Z", (self, a) => true)
+					.Method ("freeze", "()Ljava/lang/Object;", (self, a) => new JvmObject (self.Class, self.Value));
+			Jvm.Define (Pkg + "PlacePhotoResult", "java/lang/Object", "com/google/android/gms/common/api/Result")
+				.Field ("status", "L" + Status + ";").Field ("bitmap", "Landroid/graphics/Bitmap;")
+				.Method ("getStatus", "()L" + Status + ";", (self, a) => self ["status"])
+				.Method ("getBitmap", "()Landroid/graphics/Bitmap;", (self, a) => self ["bitmap"]);
+			Jvm.Define (Pkg + "AddPlaceRequest")
+				.Method ("<init>", "(Ljava/lang/String;L" + Model + "LatLng;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;)V", (self, a) => {
+					var latLng = (JvmObject) a [1];
+					var name = (string) ((JvmObject) a [0]).Value;
+					var id = new string (name.ToLowerInvariant ().Select (c => char.IsLetterOrDigit (c) ? c : '-').ToArray ());
+					self.Value = new PlaceData (id, name, (string) ((JvmObject) a [2])?.Value, (double) latLng ["latitude"], (double) latLng ["longitude"],
+						((List<object>) ((JvmObject) a [3])?.Value ?? new List<object> ()).Select (t => (int) ((JvmObject) t).Value).ToArray (), 0, -1, (string) ((JvmObject) a [4])?.Value, new (int, int, string) [0]);
+					return null;
+				});
+			Jvm.Define (Pkg + "PlaceReport").Field ("placeId", "Ljava/lang/String;").Field ("tag", "Ljava/lang/String;")
+				.Method ("create", "(Ljava/lang/String;Ljava/lang/String;)L" + Pkg + "PlaceReport;", (self, a) => {
+					var report = new JvmObject (Jvm.FindClass (Pkg + "PlaceReport"));
+					report ["placeId"] = a [0];
+					report ["tag"] = a [1];
+					return report;
+				});
+			Jvm.Define (Pkg + "PlacesOptions");
+			Jvm.Define (Pkg + "PlacesOptions$Builder")
+				.Method ("<init>", "()V", (self, a) => null)
+				.Method ("build", "()L" + Pkg + "PlacesOptions;", (self, a) => new JvmObject (Jvm.FindClass (Pkg + "PlacesOptions")));
+			Jvm.Define (Pkg + "PlacesStatusCodes")
+				.Method ("getStatusCodeString", "(I)Ljava/lang/String;", (self, a) => Jvm.String (StatusNames.TryGetValue ((int) a [0], out var name) ? name : "unknown status code: " + a [0]));
+
 			Jvm.Define (Pkg + "internal/GeoDataApiImpl", "java/lang/Object", Pkg + "GeoDataApi")
 				.Method ("getPlaceById", "(" + Client + "[Ljava/lang/String;)" + Pending, (self, a) =>
 					Result (Buffer ("PlaceBuffer", ((string[]) ((JvmObject) a [1]).Value).SelectMany (id => places.Where (p => p.Id == id)).Select (p => Entity ("PlaceEntity", p)))))
 				.Method ("getAutocompletePredictions", "(" + Client + "Ljava/lang/String;" + Bounds + "L" + Pkg + "AutocompleteFilter;)" + Pending, (self, a) =>
 					Result (Buffer ("AutocompletePredictionBuffer", Predict ((string) ((JvmObject) a [1])?.Value, (JvmObject) a [2]))))
+				// The request's place joins the list (with a new id when its own is taken), and the buffer holds it.
+				.Method ("addPlace", "(" + Client + "L" + Pkg + "AddPlaceRequest;)" + Pending, (self, a) => {
+					var place = (PlaceData) ((JvmObject) a [1]).Value;
+					lock (places) {
+						var id = place.Id;
+						for (int n = 2; places.Any (p => p.Id == id); n++)
+							id = place.Id + "-" + n;
+						places.Add (place = place with { Id = id });
+					}
+					return Result (Buffer ("PlaceBuffer", new [] { Entity ("PlaceEntity", place) }));
+				})
 				.Method ("getPlacePhotos", "(" + Client + "Ljava/lang/String;)" + Pending, (self, a) => {
 					var place = places.FirstOrDefault (p => p.Id == (string) ((JvmObject) a [1])?.Value);
 					var result = new JvmObject (Jvm.FindClass (Pkg + "PlacePhotoMetadataResult"));
@@ -165,7 +283,10 @@ namespace Android.Gms.Location.Places {
 					var near = places.Select (p => (place: p, weight: Range - Distance (p))).Where (x => x.weight > 0).OrderByDescending (x => x.weight).ToList ();
 					var total = near.Sum (x => x.weight);
 					return Result (Buffer ("PlaceLikelihoodBuffer", near.Select (x => Entity ("PlaceLikelihoodEntity", (Entity ("PlaceEntity", x.place), (float) (x.weight / total))))));
-				});
+				})
+				.Method ("reportDeviceAtPlace", "(" + Client + "L" + Pkg + "PlaceReport;)" + Pending, (self, a) =>
+					Jvm.New ("com/google/android/gms/common/api/PendingResult", "(Lcom/google/android/gms/common/api/Result;)V",
+						NewStatus (places.Any (p => p.Id == (string) ((JvmObject) ((JvmObject) a [1]) ["placeId"])?.Value) ? 0 : Error)));
 			Jvm.Define (Pkg + "Places")
 				.Field ("GeoDataApi", "L" + Pkg + "GeoDataApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/GeoDataApiImpl")))
 				.Field ("PlaceDetectionApi", "L" + Pkg + "PlaceDetectionApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/PlaceDetectionApiImpl")));
@@ -180,6 +301,34 @@ namespace Android.Gms.Location.Places {
 					.Method ("setHint", "(" + Text + ")V", (self, a) => self ["hint"] = a [0])
 					.Method ("setText", "(" + Text + ")V", (self, a) => self ["text"] = a [0])
 					.Method ("setOnPlaceSelectedListener", "(L" + Pkg + "ui/PlaceSelectionListener;)V", (self, a) => self ["listener"] = a [0]);
+
+			// The UI intent builders: each intent names its screen (action) and carries what the builder was set.
+			const string Intent = "Landroid/content/Intent;", Context = "Landroid/content/Context;";
+			JvmBody extra (string key) => (self, a) => { Extras ((JvmObject) self ["mIntent"]) [key] = a [0]; return self; };
+			JvmBody read (string key, int at) => (self, a) => Extras ((JvmObject) a [at]).TryGetValue (key, out var v) ? v : null;
+			Jvm.Define (Pkg + "ui/zza").Method ("getPlace", "(" + Context + Intent + ")L" + Pkg + "Place;", read ("place", 1)).Method ("getStatus", "(" + Context + Intent + ")L" + Status + ";", read ("status", 1));
+			Jvm.Define (Pkg + "ui/zza$zza").Field ("mIntent", Intent)
+				.Method ("<init>", "(Ljava/lang/String;)V", (self, a) => {
+					self ["mIntent"] = Jvm.New ("android/content/Intent");
+					Extras ((JvmObject) self ["mIntent"]) ["action"] = ((JvmObject) a [0]).Value;
+					return null;
+				})
+				.Method ("build", "(Landroid/app/Activity;)" + Intent, (self, a) => self ["mIntent"]);
+			Jvm.Define (Pkg + "ui/PlacePicker", Pkg + "ui/zza")
+				.Method ("getPlace", "(" + Intent + Context + ")L" + Pkg + "Place;", read ("place", 0))
+				.Method ("getAttributions", "(" + Intent + ")" + Text, read ("attributions", 0))
+				.Method ("getLatLngBounds", "(" + Intent + ")" + Bounds, read ("bounds", 0));
+			Jvm.Define (Pkg + "ui/PlacePicker$IntentBuilder", Pkg + "ui/zza$zza")
+				.Method ("<init>", "()V", (self, a) => Jvm.Call (self, "<init>", "(Ljava/lang/String;)V", Jvm.String (PickAction)))
+				.Method ("setLatLngBounds", "(" + Bounds + ")L" + Pkg + "ui/PlacePicker$IntentBuilder;", extra ("bounds"));
+			Jvm.Define (Pkg + "ui/PlaceAutocomplete", Pkg + "ui/zza");
+			Jvm.Define (Pkg + "ui/PlaceAutocomplete$IntentBuilder", Pkg + "ui/zza$zza")
+				.Method ("<init>", "(I)V", (self, a) => {
+					Jvm.Call (self, "<init>", "(Ljava/lang/String;)V", Jvm.String (AutocompleteAction));
+					return extra ("mode") (self, a);
+				})
+				.Method ("setBoundsBias", "(" + Bounds + ")L" + Pkg + "ui/PlaceAutocomplete$IntentBuilder;", extra ("bounds"))
+				.Method ("setFilter", "(L" + Pkg + "AutocompleteFilter;)L" + Pkg + "ui/PlaceAutocomplete$IntentBuilder;", extra ("filter"));
 		}
 
 		static (PlaceData place, List<(int offset, int length)> matches) Prediction (JvmObject self) => ((PlaceData, List<(int, int)>)) self.Value;
@@ -194,5 +343,13 @@ namespace Android.Gms.Location.Places {
 		}
 
 		public static void Type (IJavaObject fragment, string text) => PlacesClasses.Type (Jvm.Deref (fragment.Handle), text);
+
+		/// <summary>The screen that the intent starts (the place picker, or autocomplete with the text typed), as
+		/// startActivityForResult would show it; returns its result code and result intent.</summary>
+		public static (int ResultCode, Android.Content.Intent Data) StartActivityForResult (Android.Content.Intent intent, string text = null)
+		{
+			var (code, data) = PlacesClasses.Show (Jvm.Deref (intent.Handle), text);
+			return (code, new Android.Content.Intent (Jvm.NewRef (data), JniHandleOwnership.TransferLocalRef));
+		}
 	}
 }

@@ -231,5 +231,7 @@ namespace Android.Gms.Maps.Model {
 		public LatLngBounds (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public LatLngBounds (LatLng southwest, LatLng northeast) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/maps/model/LatLngBounds", "(Lcom/google/android/gms/maps/model/LatLng;Lcom/google/android/gms/maps/model/LatLng;)V", Jvm.Deref (southwest.Handle), Jvm.Deref (northeast.Handle))), JniHandleOwnership.TransferLocalRef) {}
+		public LatLng Southwest => GetObject<LatLng> (Jvm.NewRef ((JvmObject) Jvm.Deref (Handle) ["southwest"]), JniHandleOwnership.TransferLocalRef);
+		public LatLng Northeast => GetObject<LatLng> (Jvm.NewRef ((JvmObject) Jvm.Deref (Handle) ["northeast"]), JniHandleOwnership.TransferLocalRef);
 	}
 }

@@ -5,10 +5,50 @@ namespace Android.Gms.Location.Places.UI {
 
 	public partial class PlaceAutocomplete {
 
+		[Register ("getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;", "")]
+		public static new unsafe global::Android.Gms.Location.Places.IPlace GetPlace (global::Android.Content.Context context, global::Android.Content.Intent intent)
+		{
+			if (id_getPlace_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+				id_getPlace_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (intent);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Location.Places.IPlace> (JNIEnv.CallStaticObjectMethod (class_ref, id_getPlace_Landroid_content_Context_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getStatus", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/common/api/Status;", "")]
+		public static new unsafe global::Android.Gms.Common.Apis.Statuses GetStatus (global::Android.Content.Context context, global::Android.Content.Intent intent)
+		{
+			if (id_getStatus_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+				id_getStatus_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "getStatus", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/common/api/Status;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (intent);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.Statuses> (JNIEnv.CallStaticObjectMethod (class_ref, id_getStatus_Landroid_content_Context_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		/// <summary>
-		/// The builder's calls of setBoundsBias and setFilter, on the ids it declares.
+		/// The builder's constructor for a mode, and its calls of setBoundsBias and setFilter, on the ids it declares.
 		/// </summary>
 		public partial class IntentBuilder {
+
+			[Register (".ctor", "(I)V", "")]
+			public unsafe IntentBuilder (int mode) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mode);
+				if (GetType () != typeof (IntentBuilder)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(I)V", __args [0]), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(I)V", __args [0]);
+					return;
+				}
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			}
 
 			[Register ("setBoundsBias", "(Lcom/google/android/gms/maps/model/LatLngBounds;)Lcom/google/android/gms/location/places/ui/PlaceAutocomplete$IntentBuilder;", "GetSetBoundsBias_Lcom_google_android_gms_maps_model_LatLngBounds_Handler")]
 			public virtual unsafe global::Android.Gms.Location.Places.UI.PlaceAutocomplete.IntentBuilder SetBoundsBias (global::Android.Gms.Maps.Model.LatLngBounds bounds)
