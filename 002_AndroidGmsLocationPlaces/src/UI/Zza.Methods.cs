@@ -5,27 +5,24 @@ namespace Android.Gms.Location.Places.UI {
 
 	public abstract partial class Zza {
 
-		[Register ("getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;", "")]
-		public static unsafe global::Android.Gms.Location.Places.IPlace GetPlace (global::Android.Content.Context context, global::Android.Content.Intent intent)
+		/// <summary>A static call of the class with object arguments, on the method id it caches.</summary>
+		internal static unsafe T CallStatic<T> (IntPtr classRef, ref IntPtr id, string name, string signature, params global::Android.Runtime.IJavaObject[] args) where T : class, global::Android.Runtime.IJavaObject
 		{
-			if (id_getPlace_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
-				id_getPlace_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;");
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (context);
-			__args [1] = new JValue (intent);
-			return global::Java.Lang.Object.GetObject<global::Android.Gms.Location.Places.IPlace> (JNIEnv.CallStaticObjectMethod (class_ref, id_getPlace_Landroid_content_Context_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+			if (id == IntPtr.Zero)
+				id = JNIEnv.GetStaticMethodID (classRef, name, signature);
+			JValue* __args = stackalloc JValue [args.Length];
+			for (int i = 0; i < args.Length; i++)
+				__args [i] = new JValue (args [i]);
+			return global::Java.Lang.Object.GetObject<T> (JNIEnv.CallStaticObjectMethod (classRef, id, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
+		[Register ("getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;", "")]
+		public static global::Android.Gms.Location.Places.IPlace GetPlace (global::Android.Content.Context context, global::Android.Content.Intent intent) =>
+			CallStatic<global::Android.Gms.Location.Places.IPlace> (class_ref, ref id_getPlace_Landroid_content_Context_Landroid_content_Intent_, "getPlace", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/location/places/Place;", context, intent);
+
 		[Register ("getStatus", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/common/api/Status;", "")]
-		public static unsafe global::Android.Gms.Common.Apis.Statuses GetStatus (global::Android.Content.Context context, global::Android.Content.Intent intent)
-		{
-			if (id_getStatus_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
-				id_getStatus_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "getStatus", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/common/api/Status;");
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (context);
-			__args [1] = new JValue (intent);
-			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.Statuses> (JNIEnv.CallStaticObjectMethod (class_ref, id_getStatus_Landroid_content_Context_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
-		}
+		public static global::Android.Gms.Common.Apis.Statuses GetStatus (global::Android.Content.Context context, global::Android.Content.Intent intent) =>
+			CallStatic<global::Android.Gms.Common.Apis.Statuses> (class_ref, ref id_getStatus_Landroid_content_Context_Landroid_content_Intent_, "getStatus", "(Landroid/content/Context;Landroid/content/Intent;)Lcom/google/android/gms/common/api/Status;", context, intent);
 
 		/// <summary>
 		/// The builder's call of build(Activity), on the id it declares.
