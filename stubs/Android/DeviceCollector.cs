@@ -70,7 +70,7 @@ namespace Com.Devicecollector {
 			var timedOut = collectors * CollectorMilliseconds > timeoutMillis;
 			lock (self)
 				self ["running"] = true;
-			Task.Delay (timedOut ? (int) timeoutMillis : collectors * CollectorMilliseconds).ContinueWith (t => {
+			Task.Delay (timedOut ? (int) Math.Max (0, timeoutMillis) : collectors * CollectorMilliseconds).ContinueWith (t => {
 				lock (self) {
 					if (!(self ["running"] is true))
 						return;
