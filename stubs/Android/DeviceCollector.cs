@@ -23,8 +23,6 @@ namespace Com.Devicecollector {
 		static readonly string[] CollectorNames = { "DEVICE", "LOCATION", "NETWORK" };
 		const int CollectorMilliseconds = 100;
 
-		static string Text (object javaString) => (string) ((JvmObject) javaString)?.Value;
-
 		static object Fail (JvmObject listener, string code, string message)
 		{
 			var exception = message == null ? null : Jvm.New ("java/lang/Exception", "(Ljava/lang/String;)V", Jvm.String (message));
@@ -33,11 +31,11 @@ namespace Com.Devicecollector {
 
 		static string Check (JvmObject self, string sessionId)
 		{
-			if (!Regex.IsMatch (Text (self ["merchantId"]) ?? "", "^[0-9]{1,10}$"))
+			if (!Regex.IsMatch (Jvm.Text (self ["merchantId"]) ?? "", "^[0-9]{1,10}$"))
 				return "INVALID_MERCHANT";
 			if (!Regex.IsMatch (sessionId ?? "", "^[A-Za-z0-9_-]{1,32}$"))
 				return "INVALID_SESSION";
-			if (!Uri.TryCreate (Text (self ["collectorUrl"]), UriKind.Absolute, out var url) || (url.Scheme != "https" && url.Scheme != "http"))
+			if (!Uri.TryCreate (Jvm.Text (self ["collectorUrl"]), UriKind.Absolute, out var url) || (url.Scheme != "https" && url.Scheme != "http"))
 				return "INVALID_URL";
 			return null;
 		}
@@ -52,9 +50,9 @@ namespace Com.Devicecollector {
 				.Method ("valueOf", "(Ljava/lang/String;)L" + name + ";", (self, a) => {
 					if (a [0] == null)
 						throw new Java.Lang.NullPointerException ("Name is null");
-					if (!constants.Contains (Text (a [0])))
-						throw new Java.Lang.IllegalArgumentException ("No enum constant " + name.Replace ('/', '.').Replace ('$', '.') + "." + Text (a [0]));
-					return cls.FindField (Text (a [0])).StaticValue;
+					if (!constants.Contains (Jvm.Text (a [0])))
+						throw new Java.Lang.IllegalArgumentException ("No enum constant " + name.Replace ('/', '.').Replace ('$', '.') + "." + Jvm.Text (a [0]));
+					return cls.FindField (Jvm.Text (a [0])).StaticValue;
 				});
 		}
 
@@ -62,9 +60,9 @@ namespace Com.Devicecollector {
 		{
 			var listener = (JvmObject) self ["listener"];
 			Jvm.Call (listener, "onCollectorStart", "()V");
-			var error = Check (self, Text (sessionId));
+			var error = Check (self, Jvm.Text (sessionId));
 			if (error != null)
-				return Fail (listener, error, error.Replace ('_', ' ').ToLowerInvariant () + ": " + (error == "INVALID_SESSION" ? Text (sessionId) : Text (self [error == "INVALID_URL" ? "collectorUrl" : "merchantId"])));
+				return Fail (listener, error, error.Replace ('_', ' ').ToLowerInvariant () + ": " + (error == "INVALID_SESSION" ? Jvm.Text (sessionId) : Jvm.Text (self [error == "INVALID_URL" ? "collectorUrl" : "merchantId"])));
 			var skipped = ((self ["skipped"] as JvmObject)?.Value as List<object>) ?? new List<object> ();
 			var collectors = CollectorNames.Count (c => !skipped.Contains (Jvm.FindClass (Collectors).FindField (c).StaticValue));
 			var timedOut = collectors * CollectorMilliseconds > timeoutMillis;

@@ -219,6 +219,9 @@ namespace Android.Runtime {
 
 		public static JvmObject String (string value) => value == null ? null : new JvmObject (FindClass ("java/lang/String"), value);
 
+		/// <summary>The text of a java.lang.String object, or null.</summary>
+		public static string Text (object javaString) => (string) ((JvmObject) javaString)?.Value;
+
 		public static IntPtr NewRef (JvmObject obj)
 		{
 			if (obj == null)

@@ -50,8 +50,6 @@ namespace Android.Gms.Nearby {
 
 		static string Id (object client) => (string) ((JvmObject) client) ["endpointId"];
 
-		static string Text (object javaString) => (string) ((JvmObject) javaString)?.Value;
-
 		/// <summary>A publication is heard when they share a medium and one side broadcasts while the other scans.</summary>
 		static bool Hears (JvmObject publisher, JvmObject subscriber)
 		{
@@ -64,7 +62,7 @@ namespace Android.Gms.Nearby {
 		/// filter (if any) includes.</summary>
 		static bool Reaches (Entry publication, Entry subscription) =>
 			publication.Client != subscription.Client && Hears (publication.Strategy, subscription.Strategy)
-			&& (subscription.Filter == null || ((List<(string, string)>) subscription.Filter.Value).Contains ((Text (publication.Item ["namespace"]), Text (publication.Item ["type"]))));
+			&& (subscription.Filter == null || ((List<(string, string)>) subscription.Filter.Value).Contains ((Jvm.Text (publication.Item ["namespace"]), Jvm.Text (publication.Item ["type"]))));
 
 		/// <summary>Hands a found or lost message to a subscription: to its listener, or in an intent sent through its PendingIntent.</summary>
 		static void Deliver (Entry subscription, JvmObject message, bool found)
@@ -203,7 +201,7 @@ namespace Android.Gms.Nearby {
 			Jvm.Define (Filter + "$Builder")
 				.Method ("<init>", "()V", (self, a) => { self.Value = new List<(string, string)> (); return null; })
 				.Method ("includeNamespacedType", "(" + StringType + StringType + ")L" + Filter + "$Builder;", (self, a) => {
-					((List<(string, string)>) self.Value).Add ((Text (a [0]), Text (a [1])));
+					((List<(string, string)>) self.Value).Add ((Jvm.Text (a [0]), Jvm.Text (a [1])));
 					return self;
 				})
 				.Method ("build", "()L" + Filter + ";", (self, a) => new JvmObject (Jvm.FindClass (Filter), new List<(string, string)> ((List<(string, string)>) self.Value)));
@@ -292,7 +290,7 @@ namespace Android.Gms.Nearby {
 				})
 				.Method ("sendConnectionRequest", "(" + Client + StringType + StringType + "[BL" + Connections + "$ConnectionResponseCallback;L" + Connections + "$MessageListener;)" + Pending, (self, a) => {
 					var client = (JvmObject) a [0];
-					var remote = (string) ((JvmObject) a [2])?.Value;
+					var remote = Jvm.Text (a [2]);
 					if (remote == null || !advertisers.TryGetValue (remote, out var advertiser))
 						return Done (Error);
 					requests [(remote, Id (client))] = ((JvmObject) a [4], (JvmObject) a [5]);
@@ -301,7 +299,7 @@ namespace Android.Gms.Nearby {
 				})
 				.Method ("acceptConnectionRequest", "(" + Client + StringType + "[BL" + Connections + "$MessageListener;)" + Pending, (self, a) => {
 					var local = Id (a [0]);
-					var remote = (string) ((JvmObject) a [1])?.Value;
+					var remote = Jvm.Text (a [1]);
 					if (remote == null || !requests.Remove ((local, remote), out var request))
 						return Done (Error);
 					links [(local, remote)] = (JvmObject) a [3];
@@ -311,14 +309,14 @@ namespace Android.Gms.Nearby {
 				})
 				.Method ("rejectConnectionRequest", "(" + Client + StringType + ")" + Pending, (self, a) => {
 					var local = Id (a [0]);
-					var remote = (string) ((JvmObject) a [1])?.Value;
+					var remote = Jvm.Text (a [1]);
 					if (remote == null || !requests.Remove ((local, remote), out var request))
 						return Done (Error);
 					Jvm.Call (request.callback, "onConnectionResponse", "(" + StringType + "L" + Status + ";[B)V", Jvm.String (local), Jvm.New (Status, "(I)V", ConnectionRejected), null);
 					return Done ();
 				})
 				.Method ("stopAdvertising", "(" + Client + ")V", (self, a) => StopAdvertising (Id (a [0])))
-				.Method ("stopDiscovery", "(" + Client + StringType + ")V", (self, a) => discoverers.RemoveAll (d => d.client == a [0] && (string) d.serviceId?.Value == (string) ((JvmObject) a [1])?.Value))
+				.Method ("stopDiscovery", "(" + Client + StringType + ")V", (self, a) => discoverers.RemoveAll (d => d.client == a [0] && Jvm.Text (d.serviceId) == Jvm.Text (a [1])))
 				.Method ("stopAllEndpoints", "(" + Client + ")V", (self, a) => {
 					StopAdvertising (Id (a [0]));
 					discoverers.RemoveAll (d => d.client == a [0]);
@@ -327,7 +325,7 @@ namespace Android.Gms.Nearby {
 							Disconnect (link.to, link.from);
 					return null;
 				})
-				.Method ("disconnectFromEndpoint", "(" + Client + StringType + ")V", (self, a) => Disconnect (Id (a [0]), Text (a [1])))
+				.Method ("disconnectFromEndpoint", "(" + Client + StringType + ")V", (self, a) => Disconnect (Id (a [0]), Jvm.Text (a [1])))
 				.Method ("getLocalEndpointId", "(" + Client + ")" + StringType, (self, a) => Jvm.String (Id (a [0])))
 				.Method ("getLocalDeviceId", "(" + Client + ")" + StringType, (self, a) => Jvm.String ((string) ((JvmObject) a [0]) ["deviceId"]))
 				.Method ("sendReliableMessage", "(" + Client + StringType + "[B)V", (self, a) => Send (a [0], a [1], a [2], true))

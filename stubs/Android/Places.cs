@@ -133,7 +133,7 @@ namespace Android.Gms.Location.Places {
 					lat = ((double) sw ["latitude"] + (double) ne ["latitude"]) / 2;
 					lng = ((double) sw ["longitude"] + (double) ne ["longitude"]) / 2;
 				}
-				var picked = places.Where (p => bounds == null ? Distance (p, deviceLat, deviceLng) <= Range : Inside (bounds, p)).OrderBy (p => Distance (p, lat, lng)).FirstOrDefault ();
+				var picked = places.Where (p => bounds == null ? Distance (p) <= Range : Inside (bounds, p)).OrderBy (p => Distance (p, lat, lng)).FirstOrDefault ();
 				place = picked == null ? null : Entity ("PlaceEntity", picked);
 				extras ["attributions"] = Jvm.String (picked?.Attributions);
 			} else
@@ -235,10 +235,10 @@ namespace Android.Gms.Location.Places {
 			Jvm.Define (Pkg + "AddPlaceRequest")
 				.Method ("<init>", "(Ljava/lang/String;L" + Model + "LatLng;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;)V", (self, a) => {
 					var latLng = (JvmObject) a [1];
-					var name = (string) ((JvmObject) a [0]).Value;
+					var name = Jvm.Text (a [0]);
 					var id = new string (name.ToLowerInvariant ().Select (c => char.IsLetterOrDigit (c) ? c : '-').ToArray ());
-					self.Value = new PlaceData (id, name, (string) ((JvmObject) a [2])?.Value, (double) latLng ["latitude"], (double) latLng ["longitude"],
-						((List<object>) ((JvmObject) a [3])?.Value ?? new List<object> ()).Select (t => (int) ((JvmObject) t).Value).ToArray (), 0, -1, (string) ((JvmObject) a [4])?.Value, new (int, int, string) [0]);
+					self.Value = new PlaceData (id, name, Jvm.Text (a [2]), (double) latLng ["latitude"], (double) latLng ["longitude"],
+						((List<object>) ((JvmObject) a [3])?.Value ?? new List<object> ()).Select (t => (int) ((JvmObject) t).Value).ToArray (), 0, -1, Jvm.Text (a [4]), new (int, int, string) [0]);
 					return null;
 				});
 			Jvm.Define (Pkg + "PlaceReport").Field ("placeId", "Ljava/lang/String;").Field ("tag", "Ljava/lang/String;")
@@ -259,7 +259,7 @@ namespace Android.Gms.Location.Places {
 				.Method ("getPlaceById", "(" + Client + "[Ljava/lang/String;)" + Pending, (self, a) =>
 					Result (Buffer ("PlaceBuffer", ((string[]) ((JvmObject) a [1]).Value).SelectMany (id => places.Where (p => p.Id == id)).Select (p => Entity ("PlaceEntity", p)))))
 				.Method ("getAutocompletePredictions", "(" + Client + "Ljava/lang/String;" + Bounds + "L" + Pkg + "AutocompleteFilter;)" + Pending, (self, a) =>
-					Result (Buffer ("AutocompletePredictionBuffer", Predict ((string) ((JvmObject) a [1])?.Value, (JvmObject) a [2]))))
+					Result (Buffer ("AutocompletePredictionBuffer", Predict (Jvm.Text (a [1]), (JvmObject) a [2]))))
 				// The request's place joins the list (with a new id when its own is taken), and the buffer holds it.
 				.Method ("addPlace", "(" + Client + "L" + Pkg + "AddPlaceRequest;)" + Pending, (self, a) => {
 					var place = (PlaceData) ((JvmObject) a [1]).Value;
@@ -272,7 +272,7 @@ namespace Android.Gms.Location.Places {
 					return Result (Buffer ("PlaceBuffer", new [] { Entity ("PlaceEntity", place) }));
 				})
 				.Method ("getPlacePhotos", "(" + Client + "Ljava/lang/String;)" + Pending, (self, a) => {
-					var place = places.FirstOrDefault (p => p.Id == (string) ((JvmObject) a [1])?.Value);
+					var place = places.FirstOrDefault (p => p.Id == Jvm.Text (a [1]));
 					var result = new JvmObject (Jvm.FindClass (Pkg + "PlacePhotoMetadataResult"));
 					result ["status"] = Jvm.New (Status, "(I)V", place == null ? Error : 0);
 					result ["photoMetadata"] = Buffer ("PlacePhotoMetadataBuffer", (place?.Photos ?? new (int, int, string) [0]).Select (photo => Entity ("PlacePhotoMetadataEntity", photo)), place == null ? Error : 0);
@@ -285,8 +285,7 @@ namespace Android.Gms.Location.Places {
 					return Result (Buffer ("PlaceLikelihoodBuffer", near.Select (x => Entity ("PlaceLikelihoodEntity", (Entity ("PlaceEntity", x.place), (float) (x.weight / total))))));
 				})
 				.Method ("reportDeviceAtPlace", "(" + Client + "L" + Pkg + "PlaceReport;)" + Pending, (self, a) =>
-					Jvm.New ("com/google/android/gms/common/api/PendingResult", "(Lcom/google/android/gms/common/api/Result;)V",
-						NewStatus (places.Any (p => p.Id == (string) ((JvmObject) ((JvmObject) a [1]) ["placeId"])?.Value) ? 0 : Error)));
+					Result (NewStatus (places.Any (p => p.Id == Jvm.Text (((JvmObject) a [1]) ["placeId"])) ? 0 : Error)));
 			Jvm.Define (Pkg + "Places")
 				.Field ("GeoDataApi", "L" + Pkg + "GeoDataApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/GeoDataApiImpl")))
 				.Field ("PlaceDetectionApi", "L" + Pkg + "PlaceDetectionApi;", true, new JvmObject (Jvm.FindClass (Pkg + "internal/PlaceDetectionApiImpl")));

@@ -93,9 +93,9 @@ namespace Android.Gms.Nearby.Messages {
 
 		public Message (byte[] content, string @namespace, string type) : base (Jvm.NewRef (Jvm.New ("com/google/android/gms/nearby/messages/Message", "([BLjava/lang/String;Ljava/lang/String;)V", new JvmObject (Jvm.FindClass ("java/lang/Object"), content.Clone ()), Jvm.String (@namespace), Jvm.String (type))), JniHandleOwnership.TransferLocalRef) {}
 
-		public string Namespace => (string) ((JvmObject) Jvm.Deref (Handle) ["namespace"]).Value;
+		public string Namespace => Jvm.Text (Jvm.Deref (Handle) ["namespace"]);
 
-		public string Type => (string) ((JvmObject) Jvm.Deref (Handle) ["type"]).Value;
+		public string Type => Jvm.Text (Jvm.Deref (Handle) ["type"]);
 
 		public byte[] GetContent () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getContent", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
