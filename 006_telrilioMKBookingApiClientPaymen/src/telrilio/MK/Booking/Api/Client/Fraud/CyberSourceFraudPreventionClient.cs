@@ -206,7 +206,7 @@ namespace telrilio.MK.Booking.Api.Client.Fraud
             }
             catch
             {
-                return new RequestMessage();
+                throw;
             }
         }
 
