@@ -4,7 +4,7 @@ namespace DeviceCollectorBindingsAndroid {
 
 	public sealed partial class ResourceIds {
 
-		/// <summary>The cached field ids that the R$layout accessors of ResourceIds.11.cs and ResourceIds.12.cs use.</summary>
+		/// <summary>The cached field ids that the R$layout accessors of the ResourceIds.Layout.*.cs pieces use.</summary>
 		public sealed partial class Layout {
 			static IntPtr abc_action_bar_title_item_jfieldId;
 			static IntPtr abc_action_bar_up_container_jfieldId;
