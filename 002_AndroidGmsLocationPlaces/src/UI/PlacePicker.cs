@@ -204,6 +204,6 @@ namespace Android.Gms.Location.Places.UI {
 		/// equal to it, so an activity result code can be compared against this constant.
 		/// </summary>
 		[global::Android.Runtime.Register ("RESULT_ERROR")]
-		public const int ResultError = (int) 2;
+		public const int ResultError = 2;
 	}
 }

@@ -43,7 +43,7 @@ namespace Android.Gms.Location.Places.UI {
 		/// calling code.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("RESULT_ERROR")]
-		public const int ResultError = (int) 2;
+		public const int ResultError = 2;
 
 		static IntPtr id_getStatus_Landroid_content_Context_Landroid_content_Intent_;
 

@@ -65,9 +65,7 @@ namespace telrilio.MK.Booking.Api.Client.Fraud
                     unitPrice = "1",
                     productName = "Account Maintenance",
                 };
-                var result = CyberSourceFraudPreventionServiceClient.CallWebService<FraudPreventionTokenizeResponse>(requestMessage, ClientPaymentSettings.CyberSourceDecisionManagerKey);
-                
-                return result;
+                return CyberSourceFraudPreventionServiceClient.CallWebService<FraudPreventionTokenizeResponse>(requestMessage, ClientPaymentSettings.CyberSourceDecisionManagerKey);
             }
             catch (Exception e)
             {
@@ -117,7 +115,7 @@ namespace telrilio.MK.Booking.Api.Client.Fraud
                 var zip = decisionManagerData.ZipCode;
                 var city = string.Empty;
 
-                var requestMessage = new RequestMessage
+                return new RequestMessage
                 {
                     // Merchant ID (comes from CyberSource when you register for an account)
                     merchantID = ClientPaymentSettings.CyberSourceMerchantId,
@@ -202,7 +200,6 @@ namespace telrilio.MK.Booking.Api.Client.Fraud
 						field19 = decisionManagerData.AverageAmountSpent.ToString(), // avgAmountSpent
 					}
                 };
-                return requestMessage;
             }
             catch
             {
