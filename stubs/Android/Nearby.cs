@@ -78,6 +78,9 @@ namespace Android.Gms.Nearby {
 
 		const string FoundExtra = "nearby.messages.found", LostExtra = "nearby.messages.lost";
 
+		// A strategy's fields, in the order its parcel holds them.
+		static readonly string [] StrategyFields = { "discoveryMode", "distanceType", "ttlSeconds", "mediums" };
+
 		static JvmObject NewStrategy (int discoveryMode, int distanceType, int ttlSeconds, int mediums)
 		{
 			var strategy = new JvmObject (Jvm.FindClass (Strategy));
@@ -174,7 +177,7 @@ namespace Android.Gms.Nearby {
 				.Method ("zzEr", "()I", (self, a) => self ["ttlSeconds"])
 				.Method ("zzEs", "()I", (self, a) => self ["mediums"])
 				.Method ("writeToParcel", "(" + Parcel + "I)V", (self, a) => {
-					foreach (var field in new [] { "discoveryMode", "distanceType", "ttlSeconds", "mediums" })
+					foreach (var field in StrategyFields)
 						Jvm.Call ((JvmObject) a [0], "writeInt", "(I)V", self [field]);
 					return null;
 				});
@@ -188,7 +191,12 @@ namespace Android.Gms.Nearby {
 					})));
 			JvmBody set (string field) => (self, a) => { self [field] = a [0]; return self; };
 			Jvm.Define (Strategy + "$Builder").Field ("discoveryMode", "I").Field ("distanceType", "I").Field ("ttlSeconds", "I").Field ("mediums", "I")
-				.Method ("<init>", "()V", (self, a) => { self ["discoveryMode"] = 3; self ["distanceType"] = 0; self ["mediums"] = BleMedium | AudioMedium; return self ["ttlSeconds"] = 300; })
+				// A new builder starts from DEFAULT's values.
+				.Method ("<init>", "()V", (self, a) => {
+					foreach (var field in StrategyFields)
+						self [field] = Default () [field];
+					return null;
+				})
 				.Method ("setDiscoveryMode", "(I)L" + Strategy + "$Builder;", set ("discoveryMode"))
 				.Method ("setDistanceType", "(I)L" + Strategy + "$Builder;", set ("distanceType"))
 				.Method ("setTtlSeconds", "(I)L" + Strategy + "$Builder;", set ("ttlSeconds"))
